@@ -1,0 +1,18 @@
+using System.Security;
+using System.Runtime.InteropServices;
+using System.Windows.Forms;
+
+namespace AxJalraRex {
+    /// <summary>
+    /// COM sees only the implemented event interface, with no generated class interface.
+    /// </summary>
+    [ClassInterface(ClassInterfaceType.None)]
+    public class AxPrireVelEventMulticaster : JalraRex._DPrireVelEvents {
+        
+        private AxPrireVel parent;
+        
+        public AxPrireVelEventMulticaster(AxPrireVel parent) {
+            this.parent = parent;
+        }
+    }
+}

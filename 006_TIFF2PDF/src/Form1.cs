@@ -1,0 +1,130 @@
+using System;
+using System.Windows.Forms;
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
+
+namespace TIFF2PDF {
+    public partial class Form1 : System.Windows.Forms.Form {
+
+        //
+        // Form parent class overrides dispose to clean up the component list.
+        //
+        [System.Diagnostics.DebuggerNonUserCode()]
+        protected override void Dispose(bool disposing) {
+            if (disposing && components is object) {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        public Form1() {
+            Load += Form1_Load;
+            InitializeComponent();
+        }
+
+        private void Form1_Load(object sender, System.EventArgs e) {
+
+        }
+
+        private void Browse_Click(object sender, System.EventArgs e) {
+            var fd = new OpenFileDialog();
+            string Filter = "TIFF File (*.TIF)|*.TIF;*.TIFF|All Files (*.*)|*.*";
+            fd.Filter = Filter;
+            fd.FileName = "";
+            fd.DefaultExt = ".tif";
+            fd.CheckFileExists = true;
+            fd.CheckPathExists = true;
+            if (fd.ShowDialog() == DialogResult.OK) {
+                TiffName.Text = fd.FileName;
+                PdfName.Text = TiffName.Text;
+                // Strips characters from the end up to the last dot, keeping the dot, so
+                // "C:\scan\a.tif" becomes "C:\scan\a." and then "C:\scan\a.pdf". A name with no
+                // dot is emptied completely and ends up as just "pdf".
+                while ((PdfName.TextLength > 0) && Conversions.ToString(PdfName.Text[PdfName.TextLength - 1]) != (".")) {
+                    PdfName.Text = PdfName.Text.Remove(PdfName.TextLength - 1, 1);
+                }
+
+                PdfName.Text = PdfName.Text + "pdf";
+            }
+        }
+
+        private void BtnExit_Click(object sender, System.EventArgs e) {
+            Application.Exit();
+        }
+
+        private void CreatePDF_Click(object sender, System.EventArgs e) {
+            long Pages = 0;
+            long N = 0;
+            string PDFFileName = PdfName.Text;
+            if (PdfName.Text.Length == 0) {
+                MessageBox.Show("Please specify a destination PDF file.");
+                return;
+            }
+
+            string TiffFileName = TiffName.Text;
+            // TiffName is disabled in the designer, so only Browse_Click fills it.
+            if (TiffName.Text.Length == 0) {
+                MessageBox.Show("Please specify a source TIFF file.");
+                return;
+            }
+
+            Pages = BITIFF1.GetNumberOfImagesInTiffFile(TiffFileName);
+            // A count of 0 means the file could not be loaded, and -1 (checked below) means it is
+            // not a TIFF.
+            if (Pages == 0L) {
+                MessageBox.Show("Error loading the TIFF file.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                BIPDF1.ReleasePDF();
+                return;
+            }
+
+            if (Pages == -1L) {
+                MessageBox.Show("The specified file is not a TIFF file!", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                BIPDF1.ReleasePDF();
+                return;
+            }
+
+            // Initializes new PDF
+            if (BIPDF1.InitPDF()) {
+                if (!BIPDF1.CreatePDF(PDFFileName)) {
+                    MessageBox.Show("Error creating the PDF file.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    BIPDF1.ReleasePDF();
+                    return;
+                }
+
+                long n = 0L;
+                var loopTo = Pages - 1L;
+                // Page indexes run from 0 to Pages - 1 and are passed as short, so only indexes up
+                // to 32767 map directly.
+                for (n = 0L; n <= loopTo; n++) {
+                    // Load TIFF file into memory  DIB
+                    N = BITIFF1.LoadTiffIntoDIB(TiffFileName, (short)n, false);
+                    if (N == 0L) {
+                        MessageBox.Show("Error loading image" + Convert.ToString(n + 1) + " from the TIFF file!", "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                        BIPDF1.ReleasePDF();
+                        return;
+                    }
+                    else {
+                        if (!BIPDF1.SaveDIBAsColorPDFPage(N, "TIFF32.DLL", 512, (short)-1)) {
+                            MessageBox.Show("Error saving image into the PDF file.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                            // A failed page save finishes the document before releasing it, while
+                            // a failed page load only releases it.
+                            BIPDF1.FinishPDF();
+                            BIPDF1.ReleasePDF();
+                            return;
+                        }
+                    }
+                }
+
+                if (!BIPDF1.FinishPDF()) {
+                    MessageBox.Show("Error finishing the PDF file.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                }
+                else {
+                    MessageBox.Show("PDF file created successfully.", "Information", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                }
+
+                // Runs after both a failed and a successful finish.
+                BIPDF1.ReleasePDF();
+            }
+        }
+    }
+}
