@@ -18,14 +18,6 @@ using System.Runtime.Remoting.Proxies;
 
 namespace System.Windows.Forms
 {
-    [AttributeUsage(AttributeTargets.Class)]
-    public sealed class ClsidAttribute : Attribute
-    {
-        public ClsidAttribute(string clsid) { Value = clsid; }
-
-        public string Value { get; }
-    }
-
     public abstract class AxHost : swf::System.Windows.Forms.Control, ComponentModel.ISupportInitialize
     {
         private readonly Guid clsid;
@@ -36,6 +28,14 @@ namespace System.Windows.Forms
         public delegate void AboutBoxDelegate();
 
         public enum ActiveXInvokeKind { MethodInvoke, PropertyGet, PropertySet }
+
+        [AttributeUsage(AttributeTargets.Class)]
+        public sealed class ClsidAttribute : Attribute
+        {
+            public ClsidAttribute(string clsid) { Value = clsid; }
+
+            public string Value { get; }
+        }
 
         public swf::System.Windows.Forms.AxHost.State OcxState { get; set; }
 
