@@ -45,7 +45,7 @@ namespace System.Windows.Forms
 
         protected void SetAboutBoxDelegate(AboutBoxDelegate d) { }
 
-        protected object GetOcx() => instance;
+        public object GetOcx() => instance;
 
         protected virtual void AttachInterfaces() { }
 
