@@ -472,4 +472,19 @@ namespace JalraRex
         [DispId(-552)]
         public virtual extern void AboutBox();
     }
+    
+    [ComImport, Guid("27193851-CA4A-4339-8404-3A2EF52DD3CF"), CoClass(typeof(PrireVelClass))]
+    public interface PrireVel : _DPrireVel, _DPrireVelEvents_Event
+    {
+    }
+    
+    [ComImport, Guid("8B0376B0-7EC3-4991-BC0E-DA15161C5C83"), InterfaceType((short) 2), TypeLibType((short) 0x1000)]
+    public interface _DPrireVelEvents
+    {
+    }
+    
+    [ComEventInterface(typeof(_DPrireVelEvents), typeof(_DPrireVelEvents_EventProvider))]
+    public interface _DPrireVelEvents_Event
+    {
+    }
 }

@@ -51,5 +51,9 @@ namespace JalraRex
             System.GC.SuppressFinalize(this);
 
         }
+        public void Finalize()
+        {
+            if (this.m_ConnectionPoint != null) Marshal.ReleaseComObject(this.m_ConnectionPoint);
+        }
     }
 }
