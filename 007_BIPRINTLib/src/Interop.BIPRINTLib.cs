@@ -146,7 +146,7 @@ namespace BIPRINTLib
     [global::System.Runtime.InteropServices.ComSourceInterfacesAttribute("BIPRINTLib._DBIPrintEvents\0\0")]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate | global::System.Runtime.InteropServices.TypeLibTypeFlags.FLicensed | global::System.Runtime.InteropServices.TypeLibTypeFlags.FControl)]
-    public class BIPrintClass : _DBIPrint, BIPrint, _DBIPrintEvents_Event
+    public partial class BIPrintClass : _DBIPrint, BIPrint, _DBIPrintEvents_Event
     {
         /// <summary>
         /// Mirrors _DBIPrint.PrintDIB. DispId 5 must match the dispatch ID the component publishes,
@@ -397,7 +397,7 @@ namespace BIPRINTLib
     [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | global::System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [global::System.Runtime.InteropServices.InterfaceTypeAttribute(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [global::System.Runtime.InteropServices.GuidAttribute("850903A5-7DA3-4BA3-8CCC-1DED24EDAC74")]
-    public interface _DBIPrint
+    public partial interface _DBIPrint
     {
         
         /// <summary>
