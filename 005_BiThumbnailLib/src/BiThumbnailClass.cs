@@ -12,7 +12,7 @@ namespace BiThumbnailLib
     /// _DBiThumbnailEvents_Event members.
     /// </summary>
     [ComImport, ComSourceInterfaces(typeof(_DBiThumbnailEvents)), Guid("52EDBE7D-9F40-49C8-B244-4D4633F0379A"), TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FLicensed | TypeLibTypeFlags.FControl), ClassInterface(ClassInterfaceType.None)]
-    public class BiThumbnailClass : _DBiThumbnail, BiThumbnail, _DBiThumbnailEvents_Event
+    public partial class BiThumbnailClass : _DBiThumbnail, BiThumbnail, _DBiThumbnailEvents_Event
     {
         /// <summary>
         /// DispId -552 is the standard OLE ID for the About box. Every member here is an extern

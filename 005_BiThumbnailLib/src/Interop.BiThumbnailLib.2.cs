@@ -60,5 +60,24 @@ namespace BiThumbnailLib
     [ComVisible(false)]
     public delegate void _DBiThumbnailEvents_ThumbnailOpenImagesEventEventHandler(int thumnailHandler);
     
+    [ComImport]
+    [Guid("2DC2E190-07FD-4D18-A857-45437D321283")]
+    [CoClass(typeof(BiThumbnailClass))]
+    public interface BiThumbnail : _DBiThumbnail, _DBiThumbnailEvents_Event
+    {
+    }
+    
+    [ComEventInterface(typeof(_DBiThumbnailEvents), typeof(_DBiThumbnailEvents_EventProvider))]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComVisible(false)]
+    public interface _DBiThumbnailEvents_Event
+    {
+        event _DBiThumbnailEvents_ThumbnailLoadingEventEventHandler ThumbnailLoadingEvent;
+        
+        event _DBiThumbnailEvents_ThumbnailFinishBrowsingEventEventHandler ThumbnailFinishBrowsingEvent;
+        
+        event _DBiThumbnailEvents_ThumbnailOpenImagesEventEventHandler ThumbnailOpenImagesEvent;
+    }
+    
 
 }
