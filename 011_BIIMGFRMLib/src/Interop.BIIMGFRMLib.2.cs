@@ -15,7 +15,7 @@ namespace BIIMGFRMLib
     [System.Runtime.InteropServices.Guid("79956462-F148-497F-B247-DF35A095F80B")]
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfaces("BIIMGFRMLib._DBIImgFrmEvents\0\0")]
-    public class BIImgFrmClass : BIIMGFRMLib._DBIImgFrm, BIIMGFRMLib.BIImgFrm, BIIMGFRMLib._DBIImgFrmEvents_Event
+    public partial class BIImgFrmClass : BIIMGFRMLib._DBIImgFrm, BIIMGFRMLib.BIImgFrm, BIIMGFRMLib._DBIImgFrmEvents_Event
     {
 
         /// <summary>

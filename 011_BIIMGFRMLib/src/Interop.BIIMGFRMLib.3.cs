@@ -357,4 +357,18 @@ namespace BIIMGFRMLib {
     /// </summary>
     [ComVisible(false)]
     public delegate void _DBIImgFrmEvents_URLDownloadImageFileCompleteEventHandler();
+
+    [ComEventInterface(typeof(_DBIImgFrmEvents), typeof(_DBIImgFrmEvents_EventProvider))]
+    public interface _DBIImgFrmEvents_Event {
+        
+        event _DBIImgFrmEvents_URLLoadImageCompleteEventHandler URLLoadImageComplete;
+        
+        event _DBIImgFrmEvents_URLDownloadImageFileCompleteEventHandler URLDownloadImageFileComplete;
+    }
+
+    [ComImport()]
+    [Guid("44541A3D-D5B6-4EAA-9E71-2A5E76CF3D67")]
+    [CoClass(typeof(BIImgFrmClass))]
+    public interface BIImgFrm : _DBIImgFrm, _DBIImgFrmEvents_Event {
+    }
 }

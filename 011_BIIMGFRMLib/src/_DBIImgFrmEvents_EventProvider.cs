@@ -6,7 +6,7 @@ namespace BIIMGFRMLib
 	/// Keeps one sink helper per subscribed handler, each advised on the component's connection
 	/// point, and frees the connection when the last one is removed.
 	/// </summary>
-	internal sealed class _DBIImgFrmEvents_EventProvider : _DBIImgFrmEvents_Event, System.IDisposable
+	internal sealed partial class _DBIImgFrmEvents_EventProvider : _DBIImgFrmEvents_Event, System.IDisposable
 	{
 		private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
 		private ArrayList m_aEventSinkHelpers;
