@@ -11,7 +11,7 @@ namespace BITWAINLib
     /// TypeLibType flags mark the interface as dispatchable and hidden.
     /// </summary>
     [ComImport, TypeLibType(0x1010), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("A2B51242-C65D-473F-B40E-EF907E8D9289")]
-    public interface _DBiTwain
+    public partial interface _DBiTwain
     {
         /// <summary>
         /// PreserveSig hands the component's own return value straight back to the caller, so these

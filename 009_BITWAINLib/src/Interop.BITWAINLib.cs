@@ -13,7 +13,7 @@ namespace BITWAINLib {
     [Guid("03F24F12-2945-4F7D-B646-12B8EBED3A63")]
     [TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FLicensed | TypeLibTypeFlags.FControl)]
     [ComImport()]
-    public class BiTwainClass : _DBiTwain, BiTwain, _DBiTwainEvents_Event {
+    public partial class BiTwainClass : _DBiTwain, BiTwain, _DBiTwainEvents_Event {
         
         /// <summary>
         /// Gets the current scanning mode.
