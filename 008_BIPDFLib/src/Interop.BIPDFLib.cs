@@ -394,4 +394,36 @@ namespace BIPDFLib
         /// </summary>
         FLAG_FILTER_DCT_JPEG_DECODE = 4096
     }
+
+    [ComImport]
+    [Guid("B4ADC7B5-2519-4B79-8D27-8529C83AFFBD")]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    public interface _DBIPDFEvents
+    {
+    }
+
+    [ComEventInterface(typeof(_DBIPDFEvents), typeof(_DBIPDFEvents_EventProvider))]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    public interface _DBIPDFEvents_Event
+    {
+    }
+
+    [ComImport]
+    [Guid("8C06C98B-7189-4352-AB1E-0C4EA4F659E3")]
+    [CoClass(typeof(BIPDFClass))]
+    public interface BIPDF : _DBIPDF, _DBIPDFEvents_Event
+    {
+    }
+
+    internal sealed partial class _DBIPDFEvents_EventProvider
+    {
+        private void Finalize()
+        {
+            if (m_ConnectionPoint == null) return;
+            foreach (_DBIPDFEvents_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+            Marshal.ReleaseComObject(m_ConnectionPoint);
+        }
+    }
 }
