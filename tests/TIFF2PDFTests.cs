@@ -105,8 +105,10 @@ public class TIFF2PDFTests
     [Fact]
     public void BrowseFillsTiffNameAndDerivesPdfName()
     {
-        string tif = Path.Combine(TempDir(), "a.tif");
+        string dir = TempDir(), tif = Path.Combine(dir, "a.tif");
         File.WriteAllText(tif, "");
+        // Mono's dialog opens in the folder it remembers, and balks when that folder is gone.
+        typeof(Form).Assembly.GetType("System.Windows.Forms.MWFConfig").GetMethod("SetValue").Invoke(null, new object[] { "FileDialog", "LastFolder", dir });
         using (var f = Shown())
         {
             Click(f, "Browse", w =>
