@@ -94,7 +94,8 @@ public class TIFF2PDFTests
             ((TextBox)Get(f, "PdfName")).Text = txt + ".pdf";
             Assert.Equal("Please specify a source TIFF file.", Message(f));
             tiffName.Text = txt;
-            Assert.Throws<host::System.Windows.Forms.AxHost.InvalidActiveXStateException>(() => ((Button)Get(f, "CreatePDF")).PerformClick());
+            var unlicensed = Assert.Throws<host::System.Windows.Forms.AxHost.InvalidActiveXStateException>(() => ((Button)Get(f, "CreatePDF")).PerformClick());
+            Assert.Contains("GetNumberOfImagesInTiffFile", unlicensed.Message);
             Attach(f);
             Assert.Equal("The specified file is not a TIFF file!", Message(f));
             tiffName.Text = txt + ".missing";
