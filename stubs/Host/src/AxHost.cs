@@ -32,9 +32,7 @@ namespace System.Windows.Forms
         [AttributeUsage(AttributeTargets.Class)]
         public sealed class ClsidAttribute : Attribute
         {
-            public ClsidAttribute(string clsid) { Value = clsid; }
-
-            public string Value { get; }
+            public ClsidAttribute(string clsid) { }
         }
 
         public swf::System.Windows.Forms.AxHost.State OcxState { get; set; }
@@ -123,7 +121,7 @@ namespace System.Windows.Forms
                 {
                     object ret = member.Invoke(Target, args);
                     var type = ((MethodInfo)call.MethodBase).ReturnType;
-                    if (ret is IConvertible && type != typeof(void) && type.IsPrimitive) ret = Convert.ChangeType(ret, type);
+                    if (ret is IConvertible && type.IsPrimitive) ret = Convert.ChangeType(ret, type);
                     return new ReturnMessage(ret, args, args.Length, call.LogicalCallContext, call);
                 }
                 catch (TargetInvocationException e) { return new ReturnMessage(e.InnerException, call); }
