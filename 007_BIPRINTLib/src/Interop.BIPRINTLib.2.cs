@@ -20,7 +20,7 @@ namespace BIPRINTLib
 
     internal sealed partial class _DBIPrintEvents_EventProvider
     {
-        public void Finalize()
+        ~_DBIPrintEvents_EventProvider()
         {
             if (m_ConnectionPoint == null) return;
             foreach (_DBIPrintEvents_SinkHelper sinkHelper in m_aEventSinkHelpers) m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);

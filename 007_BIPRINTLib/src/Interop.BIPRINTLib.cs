@@ -91,7 +91,7 @@ namespace BIPRINTLib
         {
             // The cleanup runs first and SuppressFinalize second. If the cleanup throws,
             // suppression is skipped and the finalizer can still run later.
-            Finalize();
+            typeof(_DBIPrintEvents_EventProvider).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             // Without this, the garbage collector would run the same cleanup again during
             // finalization.
             System.GC.SuppressFinalize(this);

@@ -27,7 +27,7 @@ namespace BIPDFLib
 		}
 		public void Dispose()
 		{
-			Finalize();
+			typeof(_DBIPDFEvents_EventProvider).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 			// Cleanup has already run, so the finalizer is skipped.
 			System.GC.SuppressFinalize(this);
 		}

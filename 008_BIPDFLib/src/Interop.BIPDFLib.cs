@@ -418,7 +418,7 @@ namespace BIPDFLib
 
     internal sealed partial class _DBIPDFEvents_EventProvider
     {
-        private void Finalize()
+        ~_DBIPDFEvents_EventProvider()
         {
             if (m_ConnectionPoint == null) return;
             foreach (_DBIPDFEvents_SinkHelper sinkHelper in m_aEventSinkHelpers)

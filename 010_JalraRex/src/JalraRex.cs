@@ -46,12 +46,12 @@ namespace JalraRex
         }
         public void Dispose()
         {
-            this.Finalize();
+            typeof(_DPrireVelEvents_EventProvider).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             // Cleanup already ran, so the finalizer must not repeat it.
             System.GC.SuppressFinalize(this);
 
         }
-        public void Finalize()
+        ~_DPrireVelEvents_EventProvider()
         {
             if (this.m_ConnectionPoint != null) Marshal.ReleaseComObject(this.m_ConnectionPoint);
         }

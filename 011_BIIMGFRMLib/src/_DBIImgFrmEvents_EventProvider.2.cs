@@ -12,7 +12,7 @@ namespace BIIMGFRMLib
 			add { add_URLDownloadImageFileComplete(value); }
 			remove { remove_URLDownloadImageFileComplete(value); }
 		}
-		private void Finalize()
+		~_DBIImgFrmEvents_EventProvider()
 		{
 			lock (this)
 			{

@@ -175,7 +175,7 @@ namespace BIIMGFRMLib
 		}
 		public void Dispose()
 		{
-			Finalize();
+			typeof(_DBIImgFrmEvents_EventProvider).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 			System.GC.SuppressFinalize(this);
 		}
 	}
