@@ -106,12 +106,14 @@ public class TIFF2PDFTests
     [Fact]
     public void BrowseFillsTiffNameAndDerivesPdfName()
     {
-        string dir = TempDir(), tif = Path.Combine(dir, "a.tif");
-        File.WriteAllText(tif, "");
-        // Mono's dialog opens in the folder it remembers, and balks when that folder is gone.
-        typeof(Form).Assembly.GetType("System.Windows.Forms.MWFConfig").GetMethod("SetValue").Invoke(null, new object[] { "FileDialog", "LastFolder", dir });
+        string dir = TempDir();
+        // A name with no extension, in a folder with a dot, gets ".pdf" added.
+        foreach (string tif in new[] { Path.Combine(dir, "a.tif"), Path.Combine(Directory.CreateDirectory(Path.Combine(dir, "x.y")).FullName, "scan") })
         using (var f = Shown())
         {
+            File.WriteAllText(tif, "");
+            // Mono's dialog opens in the folder it remembers, and balks when that folder is gone.
+            typeof(Form).Assembly.GetType("System.Windows.Forms.MWFConfig").GetMethod("SetValue").Invoke(null, new object[] { "FileDialog", "LastFolder", Path.GetDirectoryName(tif) });
             Click(f, "Browse", w =>
             {
                 object dialog = Field(w.GetType(), w, "owner");

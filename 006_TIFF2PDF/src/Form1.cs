@@ -27,7 +27,7 @@ namespace TIFF2PDF {
         }
 
         private void Browse_Click(object sender, System.EventArgs e) {
-            var fd = new OpenFileDialog();
+            using var fd = new OpenFileDialog();
             string Filter = "TIFF File (*.TIF)|*.TIF;*.TIFF|All Files (*.*)|*.*";
             fd.Filter = Filter;
             fd.FileName = "";
@@ -37,9 +37,10 @@ namespace TIFF2PDF {
             if (fd.ShowDialog() == DialogResult.OK) {
                 TiffName.Text = fd.FileName;
                 PdfName.Text = TiffName.Text;
+                // A file name with no dot gets one, so the PDF stays beside the TIFF.
+                if (!System.IO.Path.GetFileName(PdfName.Text).Contains(".")) PdfName.Text += ".";
                 // Strips characters from the end up to the last dot, keeping the dot, so
-                // "C:\scan\a.tif" becomes "C:\scan\a." and then "C:\scan\a.pdf". A name with no
-                // dot is emptied completely and ends up as just "pdf".
+                // "C:\scan\a.tif" becomes "C:\scan\a." and then "C:\scan\a.pdf".
                 while ((PdfName.TextLength > 0) && Conversions.ToString(PdfName.Text[PdfName.TextLength - 1]) != (".")) {
                     PdfName.Text = PdfName.Text.Remove(PdfName.TextLength - 1, 1);
                 }
