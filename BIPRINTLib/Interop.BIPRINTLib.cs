@@ -67,7 +67,7 @@ namespace BIPRINTLib
             // the component has no connection point for this ID, the call throws a COMException
             // rather than returning a null pCP.
             m_ConnectionPointContainer.FindConnectionPoint(ref g, out pCP);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pCP));
+            m_ConnectionPoint = pCP;
             // Each call to Init replaces the list, dropping any helpers the previous list held.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
