@@ -29,16 +29,15 @@ namespace AxBIPRINTLib {
     [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)][DispId(1)]
     public virtual int PrintingScaleTop {
       get {
-        // The (object) cast compares the reference itself with null, so no overloaded operator on
-        // the interface type can take part. Every member repeats this guard, with its own name and
+        // Every member repeats this guard, with its own name and
         // invoke kind, so the error says which call was made too early.
-        if ((object) ocx == null) {
+        if (ocx == null) {
           throw new AxHost.InvalidActiveXStateException("PrintingScaleTop", AxHost.ActiveXInvokeKind.PropertyGet);
         }
         return ocx.PrintingScaleTop;
       }
       set {
-        if ((object) ocx == null) {
+        if (ocx == null) {
           throw new AxHost.InvalidActiveXStateException("PrintingScaleTop", AxHost.ActiveXInvokeKind.PropertySet);
         }
         ocx.PrintingScaleTop = value;
@@ -47,13 +46,13 @@ namespace AxBIPRINTLib {
     [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)][DispId(2)]
     public virtual int PrintingScaleRight {
       get {
-        if ((object) ocx == null) {
+        if (ocx == null) {
           throw new AxHost.InvalidActiveXStateException("PrintingScaleRight", AxHost.ActiveXInvokeKind.PropertyGet);
         }
         return ocx.PrintingScaleRight;
       }
       set {
-        if ((object) ocx == null) {
+        if (ocx == null) {
           throw new AxHost.InvalidActiveXStateException("PrintingScaleRight", AxHost.ActiveXInvokeKind.PropertySet);
         }
         ocx.PrintingScaleRight = value;
@@ -62,13 +61,13 @@ namespace AxBIPRINTLib {
     [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)][DispId(3)]
     public virtual int PrintingScaleLeft {
       get {
-        if ((object) ocx == null) {
+        if (ocx == null) {
           throw new AxHost.InvalidActiveXStateException("PrintingScaleLeft", AxHost.ActiveXInvokeKind.PropertyGet);
         }
         return ocx.PrintingScaleLeft;
       }
       set {
-        if ((object) ocx == null) {
+        if (ocx == null) {
           throw new AxHost.InvalidActiveXStateException("PrintingScaleLeft", AxHost.ActiveXInvokeKind.PropertySet);
         }
         ocx.PrintingScaleLeft = value;
@@ -77,13 +76,13 @@ namespace AxBIPRINTLib {
     [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)][DispId(4)]
     public virtual int PrintingScaleBottom {
       get {
-        if ((object) ocx == null) {
+        if (ocx == null) {
           throw new AxHost.InvalidActiveXStateException("PrintingScaleBottom", AxHost.ActiveXInvokeKind.PropertyGet);
         }
         return ocx.PrintingScaleBottom;
       }
       set {
-        if ((object) ocx == null) {
+        if (ocx == null) {
           throw new AxHost.InvalidActiveXStateException("PrintingScaleBottom", AxHost.ActiveXInvokeKind.PropertySet);
         }
         ocx.PrintingScaleBottom = value;
@@ -95,7 +94,7 @@ namespace AxBIPRINTLib {
     /// returned as is.
     /// </summary>
     public virtual short PrintDIB(long wnd, string imgName, long dib, [In][Out] ref int scale, short numCopies, bool display, bool centerVertImg, bool centerHorizImg, bool scalePage, bool convertCtoB, bool stretchPage, bool allPage, bool useDPI, bool notDispCancel) {
-      if ((object) ocx == null) {
+      if (ocx == null) {
         throw new AxHost.InvalidActiveXStateException("PrintDIB", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
       short _retval = ocx.PrintDIB(wnd, imgName, dib, ref scale, numCopies, display, centerVertImg, centerHorizImg, scalePage, convertCtoB, stretchPage, allPage, useDPI, notDispCancel);
@@ -106,7 +105,7 @@ namespace AxBIPRINTLib {
     /// start a multi-page job that PrintDIBPage calls and EndPrint then close.
     /// </summary>
     public virtual short PrepareToPrint(long wnd, string imgName, short maxPage, short numCopies, bool display, bool centerVertImg, bool centerHorizImg, bool scalePage, bool convertCtoB, bool stretchPage, bool allPage, bool useDPI, bool notDispCancel) {
-      if ((object) ocx == null) {
+      if (ocx == null) {
         throw new AxHost.InvalidActiveXStateException("PrepareToPrint", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
       short _retval = ocx.PrepareToPrint(wnd, imgName, maxPage, numCopies, display, centerVertImg, centerHorizImg, scalePage, convertCtoB, stretchPage, allPage, useDPI, notDispCancel);
@@ -117,41 +116,41 @@ namespace AxBIPRINTLib {
     /// in/out, as in PrintDIB.
     /// </summary>
     public virtual short PrintDIBPage(long dib, [In][Out] ref int scale, short curPage, short xStart, short yStart) {
-      if ((object) ocx == null) {
+      if (ocx == null) {
         throw new AxHost.InvalidActiveXStateException("PrintDIBPage", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
       short _retval = ocx.PrintDIBPage(dib, ref scale, curPage, xStart, yStart);
       return _retval;
     }
     public virtual short EndPrint() {
-      if ((object) ocx == null) {
+      if (ocx == null) {
         throw new AxHost.InvalidActiveXStateException("EndPrint", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
       short _retval = ocx.EndPrint();
       return _retval;
     }
     public virtual short PrintImage(long wnd, long hBm, long hPal, string imgName, [In][Out] ref int scale, short numCopies, bool display, bool centerVertImg, bool centerHorizImg, bool scalePage, bool convertCtoB, bool stretchPage, bool allPage, bool useDPI, bool notDispCancel) {
-      if ((object) ocx == null) {
+      if (ocx == null) {
         throw new AxHost.InvalidActiveXStateException("PrintImage", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
       short _retval = ocx.PrintImage(wnd, hBm, hPal, imgName, ref scale, numCopies, display, centerVertImg, centerHorizImg, scalePage, convertCtoB, stretchPage, allPage, useDPI, notDispCancel);
       return _retval;
     }
     public virtual void PrintPageContinue() {
-      if ((object) ocx == null) {
+      if (ocx == null) {
         throw new AxHost.InvalidActiveXStateException("PrintPageContinue", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
       ocx.PrintPageContinue();
     }
     public virtual long PrinterSetup(long wnd) {
-      if ((object) ocx == null) {
+      if (ocx == null) {
         throw new AxHost.InvalidActiveXStateException("PrinterSetup", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
       long _retval = ocx.PrinterSetup(wnd);
       return _retval;
     }
     public virtual string GetBiPrintVersion() {
-      if ((object) ocx == null) {
+      if (ocx == null) {
         throw new AxHost.InvalidActiveXStateException("GetBiPrintVersion", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
       string _retval = ocx.GetBiPrintVersion();
@@ -162,42 +161,42 @@ namespace AxBIPRINTLib {
     /// BiStartPage, BiEndPage, BiEndDoc and BiClosePrinter calls.
     /// </summary>
     public virtual short BiStartDoc(long hPrinterDC) {
-      if ((object) ocx == null) {
+      if (ocx == null) {
         throw new AxHost.InvalidActiveXStateException("BiStartDoc", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
       short _retval = ocx.BiStartDoc(hPrinterDC);
       return _retval;
     }
     public virtual short BiStartPage(long hPrinterDC) {
-      if ((object) ocx == null) {
+      if (ocx == null) {
         throw new AxHost.InvalidActiveXStateException("BiStartPage", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
       short _retval = ocx.BiStartPage(hPrinterDC);
       return _retval;
     }
     public virtual short BiEndPage(long hPrinterDC) {
-      if ((object) ocx == null) {
+      if (ocx == null) {
         throw new AxHost.InvalidActiveXStateException("BiEndPage", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
       short _retval = ocx.BiEndPage(hPrinterDC);
       return _retval;
     }
     public virtual short BiEndDoc(long hPrinterDC) {
-      if ((object) ocx == null) {
+      if (ocx == null) {
         throw new AxHost.InvalidActiveXStateException("BiEndDoc", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
       short _retval = ocx.BiEndDoc(hPrinterDC);
       return _retval;
     }
     public virtual bool BiClosePrinter(long hPrinterDC) {
-      if ((object) ocx == null) {
+      if (ocx == null) {
         throw new AxHost.InvalidActiveXStateException("BiClosePrinter", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
       bool _retval = ocx.BiClosePrinter(hPrinterDC);
       return _retval;
     }
     public virtual short BiPrintImage(long hDC, long hDib, short bFlag) {
-      if ((object) ocx == null) {
+      if (ocx == null) {
         throw new AxHost.InvalidActiveXStateException("BiPrintImage", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
       short _retval = ocx.BiPrintImage(hDC, hDib, bFlag);
@@ -208,14 +207,14 @@ namespace AxBIPRINTLib {
     /// of that one value.
     /// </summary>
     public virtual short BiPrintImageExt(long hDC, long hDib, [In][Out] ref int lpRect, short bUnits) {
-      if ((object) ocx == null) {
+      if (ocx == null) {
         throw new AxHost.InvalidActiveXStateException("BiPrintImageExt", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
       short _retval = ocx.BiPrintImageExt(hDC, hDib, ref lpRect, bUnits);
       return _retval;
     }
     public virtual short PrintDIBPageEx(long dib, short curPage, short xStart, short yStart) {
-      if ((object) ocx == null) {
+      if (ocx == null) {
         throw new AxHost.InvalidActiveXStateException("PrintDIBPageEx", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
       short _retval = ocx.PrintDIBPageEx(dib, curPage, xStart, yStart);
@@ -226,14 +225,14 @@ namespace AxBIPRINTLib {
     /// handle.
     /// </summary>
     public virtual long BiOpenPrinter(string lpszPrinterName, long lpInitData) {
-      if ((object) ocx == null) {
+      if (ocx == null) {
         throw new AxHost.InvalidActiveXStateException("BiOpenPrinter", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
       long _retval = ocx.BiOpenPrinter(lpszPrinterName, lpInitData);
       return _retval;
     }
     public virtual long BiPrintSetup(string pPrinterName, bool showDialog) {
-      if ((object) ocx == null) {
+      if (ocx == null) {
         throw new AxHost.InvalidActiveXStateException("BiPrintSetup", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
       long _retval = ocx.BiPrintSetup(pPrinterName, showDialog);
@@ -244,70 +243,70 @@ namespace AxBIPRINTLib {
     /// position, matching PrintDIB's stretchPage.
     /// </summary>
     public virtual short PrepareToPrintEx(long pDev, string pPrinterName, long wnd, string imgName, short maxPage, short numCopies, bool display, bool centerVertImg, bool centerHorizImg, bool scalePage, bool convertCtoB, bool strechPage, bool allPage, bool useDPI, bool notDispCancel) {
-      if ((object) ocx == null) {
+      if (ocx == null) {
         throw new AxHost.InvalidActiveXStateException("PrepareToPrintEx", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
       short _retval = ocx.PrepareToPrintEx(pDev, pPrinterName, wnd, imgName, maxPage, numCopies, display, centerVertImg, centerHorizImg, scalePage, convertCtoB, strechPage, allPage, useDPI, notDispCancel);
       return _retval;
     }
     public virtual bool GetCenterVertically() {
-      if ((object) ocx == null) {
+      if (ocx == null) {
         throw new AxHost.InvalidActiveXStateException("GetCenterVertically", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
       bool _retval = ocx.GetCenterVertically();
       return _retval;
     }
     public virtual bool GetCenterHorizontally() {
-      if ((object) ocx == null) {
+      if (ocx == null) {
         throw new AxHost.InvalidActiveXStateException("GetCenterHorizontally", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
       bool _retval = ocx.GetCenterHorizontally();
       return _retval;
     }
     public virtual short GetNumberOfCopies() {
-      if ((object) ocx == null) {
+      if (ocx == null) {
         throw new AxHost.InvalidActiveXStateException("GetNumberOfCopies", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
       short _retval = ocx.GetNumberOfCopies();
       return _retval;
     }
     public virtual bool GetScalePage() {
-      if ((object) ocx == null) {
+      if (ocx == null) {
         throw new AxHost.InvalidActiveXStateException("GetScalePage", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
       bool _retval = ocx.GetScalePage();
       return _retval;
     }
     public virtual bool GetStretchPage() {
-      if ((object) ocx == null) {
+      if (ocx == null) {
         throw new AxHost.InvalidActiveXStateException("GetStretchPage", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
       bool _retval = ocx.GetStretchPage();
       return _retval;
     }
     public virtual bool GetAllPages() {
-      if ((object) ocx == null) {
+      if (ocx == null) {
         throw new AxHost.InvalidActiveXStateException("GetAllPages", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
       bool _retval = ocx.GetAllPages();
       return _retval;
     }
     public virtual bool GetUseDPI() {
-      if ((object) ocx == null) {
+      if (ocx == null) {
         throw new AxHost.InvalidActiveXStateException("GetUseDPI", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
       bool _retval = ocx.GetUseDPI();
       return _retval;
     }
     public virtual short BiPrintImageExt2(long hDC, long hDib, int iLeft, int iTop, int iRight, int iBottom, short bUnits) {
-      if ((object) ocx == null) {
+      if (ocx == null) {
         throw new AxHost.InvalidActiveXStateException("BiPrintImageExt2", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
       short _retval = ocx.BiPrintImageExt2(hDC, hDib, iLeft, iTop, iRight, iBottom, bUnits);
       return _retval;
     }
     public virtual short PrintDIBPageExt2(long dib, int iScaleX1, int iScaleX2, int iScaleY1, int iScaleY2, short curPage, short xStart, short yStart) {
-      if ((object) ocx == null) {
+      if (ocx == null) {
         throw new AxHost.InvalidActiveXStateException("PrintDIBPageExt2", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
       short _retval = ocx.PrintDIBPageExt2(dib, iScaleX1, iScaleX2, iScaleY1, iScaleY2, curPage, xStart, yStart);
@@ -318,14 +317,14 @@ namespace AxBIPRINTLib {
     /// the control unchanged, and its meaning beyond zero and nonzero is decided there.
     /// </summary>
     public virtual short PrintDIBExt(long wnd, string imgName, long dib, int iScaleX1, int iScaleX2, int iScaleY1, int iScaleY2, short numCopies, int display, int centerVertImg, int centerHorizImg, int scalePage, int convertCtoB, int stretchPage, int allPage, int useDPI, int notDispCancel) {
-      if ((object) ocx == null) {
+      if (ocx == null) {
         throw new AxHost.InvalidActiveXStateException("PrintDIBExt", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
       short _retval = ocx.PrintDIBExt(wnd, imgName, dib, iScaleX1, iScaleX2, iScaleY1, iScaleY2, numCopies, display, centerVertImg, centerHorizImg, scalePage, convertCtoB, stretchPage, allPage, useDPI, notDispCancel);
       return _retval;
     }
     public virtual short PrintImageExt(long wnd, long hBm, long hPal, string imgName, int iScaleX1, int iScaleX2, int iScaleY1, int iScaleY2, short numCopies, int display, int centerVertImg, int centerHorizImg, int scalePage, int convertCtoB, int stretchPage, int allPage, int useDPI, int notDispCancel) {
-      if ((object) ocx == null) {
+      if (ocx == null) {
         throw new AxHost.InvalidActiveXStateException("PrintImageExt", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
       short _retval = ocx.PrintImageExt(wnd, hBm, hPal, imgName, iScaleX1, iScaleX2, iScaleY1, iScaleY2, numCopies, display, centerVertImg, centerHorizImg, scalePage, convertCtoB, stretchPage, allPage, useDPI, notDispCancel);
@@ -336,14 +335,14 @@ namespace AxBIPRINTLib {
     /// numbers above the short range can be passed.
     /// </summary>
     public virtual int PrintDIBPageExt3(long dib, int dPIX, int dPIY, int curPage, int flags, long pDevMode) {
-      if ((object) ocx == null) {
+      if (ocx == null) {
         throw new AxHost.InvalidActiveXStateException("PrintDIBPageExt3", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
       int _retval = ocx.PrintDIBPageExt3(dib, dPIX, dPIY, curPage, flags, pDevMode);
       return _retval;
     }
     public virtual void AboutBox() {
-      if ((object) ocx == null) {
+      if (ocx == null) {
         throw new AxHost.InvalidActiveXStateException("AboutBox", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
       ocx.AboutBox();
