@@ -36,13 +36,13 @@ namespace BIIMGFRMLib
 				{
 					Init();
 				}
-				var key = new _DBIImgFrmEvents_SinkHelper();
-				int m_dwCookie = 0;
+				var sinkHelper = new _DBIImgFrmEvents_SinkHelper();
+				int cookie = 0;
 				// If Advise throws, the helper is never added to the list.
-				m_ConnectionPoint.Advise(key, out m_dwCookie);
-				key.m_dwCookie = m_dwCookie;
-				key.m_URLLoadImageCompleteDelegate = eventSink;
-				this.m_aEventSinkHelpers.Add(key);
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_URLLoadImageCompleteDelegate = eventSink;
+				this.m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
@@ -54,7 +54,7 @@ namespace BIIMGFRMLib
 		}
 		public void remove_URLLoadImageComplete(_DBIImgFrmEvents_URLLoadImageCompleteEventHandler eventSink)
 		{
-			int eventCookie, eventSinkCount;
+			int index, eventSinkCount;
 			_DBIImgFrmEvents_SinkHelper sinkHelper;
 			bool lockTaken = false;
 			try
@@ -65,17 +65,17 @@ namespace BIIMGFRMLib
 				if (m_aEventSinkHelpers != null)
 				{
 					eventSinkCount = m_aEventSinkHelpers.Count;
-					eventCookie = 0;
+					index = 0;
 					if (0 < eventSinkCount)
 					{
 						do
 						{
-							sinkHelper = (_DBIImgFrmEvents_SinkHelper) m_aEventSinkHelpers[eventCookie];
+							sinkHelper = (_DBIImgFrmEvents_SinkHelper) m_aEventSinkHelpers[index];
 							// Helpers for the other event have a null delegate here and are
 							// skipped. Only the first matching helper is removed per call.
 							if (!((sinkHelper.m_URLLoadImageCompleteDelegate == null) || (!sinkHelper.m_URLLoadImageCompleteDelegate.Equals(eventSink))))
 							{
-								m_aEventSinkHelpers.RemoveAt(eventCookie);
+								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 								// The count was read before RemoveAt, so a value of 1 means the
 								// list is now empty.
@@ -87,9 +87,9 @@ namespace BIIMGFRMLib
 								}
 								break;
 							}
-							eventCookie++;
+							index++;
 						}
-						while (eventCookie < eventSinkCount);
+						while (index < eventSinkCount);
 					}
 				}
 			}
@@ -111,12 +111,12 @@ namespace BIIMGFRMLib
 				{
 					Init();
 				}
-				var key = new _DBIImgFrmEvents_SinkHelper();
-				int m_dwCookie = 0;
-				m_ConnectionPoint.Advise(key, out m_dwCookie);
-				key.m_dwCookie = m_dwCookie;
-				key.m_URLDownloadImageFileCompleteDelegate = eventSink;
-				this.m_aEventSinkHelpers.Add(key);
+				var sinkHelper = new _DBIImgFrmEvents_SinkHelper();
+				int cookie = 0;
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_URLDownloadImageFileCompleteDelegate = eventSink;
+				this.m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
@@ -128,7 +128,7 @@ namespace BIIMGFRMLib
 		}
 		public void remove_URLDownloadImageFileComplete(_DBIImgFrmEvents_URLDownloadImageFileCompleteEventHandler eventSink)
 		{
-			int eventCookie, eventSinkCount;
+			int index, eventSinkCount;
 			_DBIImgFrmEvents_SinkHelper sinkHelper;
 			bool lockTaken = false;
 			try
@@ -137,15 +137,15 @@ namespace BIIMGFRMLib
 				if (m_aEventSinkHelpers != null)
 				{
 					eventSinkCount = m_aEventSinkHelpers.Count;
-					eventCookie = 0;
+					index = 0;
 					if (0 < eventSinkCount)
 					{
 						do
 						{
-							sinkHelper = (_DBIImgFrmEvents_SinkHelper) m_aEventSinkHelpers[eventCookie];
+							sinkHelper = (_DBIImgFrmEvents_SinkHelper) m_aEventSinkHelpers[index];
 							if (!((sinkHelper.m_URLDownloadImageFileCompleteDelegate == null) || (!sinkHelper.m_URLDownloadImageFileCompleteDelegate.Equals(eventSink))))
 							{
-								m_aEventSinkHelpers.RemoveAt(eventCookie);
+								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 								if (eventSinkCount <= 1)
 								{
@@ -155,9 +155,9 @@ namespace BIIMGFRMLib
 								}
 								break;
 							}
-							eventCookie++;
+							index++;
 						}
-						while (eventCookie < eventSinkCount);
+						while (index < eventSinkCount);
 					}
 				}
 			}
