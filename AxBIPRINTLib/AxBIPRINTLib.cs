@@ -97,8 +97,7 @@ namespace AxBIPRINTLib {
       if (ocx == null) {
         throw new AxHost.InvalidActiveXStateException("PrintDIB", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
-      short _retval = ocx.PrintDIB(wnd, imgName, dib, ref scale, numCopies, display, centerVertImg, centerHorizImg, scalePage, convertCtoB, stretchPage, allPage, useDPI, notDispCancel);
-      return _retval;
+      return ocx.PrintDIB(wnd, imgName, dib, ref scale, numCopies, display, centerVertImg, centerHorizImg, scalePage, convertCtoB, stretchPage, allPage, useDPI, notDispCancel);
     }
     /// <summary>
     /// Same option flags as PrintDIB, but with a maxPage count instead of a bitmap. This appears to
@@ -108,8 +107,7 @@ namespace AxBIPRINTLib {
       if (ocx == null) {
         throw new AxHost.InvalidActiveXStateException("PrepareToPrint", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
-      short _retval = ocx.PrepareToPrint(wnd, imgName, maxPage, numCopies, display, centerVertImg, centerHorizImg, scalePage, convertCtoB, stretchPage, allPage, useDPI, notDispCancel);
-      return _retval;
+      return ocx.PrepareToPrint(wnd, imgName, maxPage, numCopies, display, centerVertImg, centerHorizImg, scalePage, convertCtoB, stretchPage, allPage, useDPI, notDispCancel);
     }
     /// <summary>
     /// curPage, xStart and yStart are shorts, so each must lie within -32768..32767. scale is
@@ -119,22 +117,19 @@ namespace AxBIPRINTLib {
       if (ocx == null) {
         throw new AxHost.InvalidActiveXStateException("PrintDIBPage", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
-      short _retval = ocx.PrintDIBPage(dib, ref scale, curPage, xStart, yStart);
-      return _retval;
+      return ocx.PrintDIBPage(dib, ref scale, curPage, xStart, yStart);
     }
     public virtual short EndPrint() {
       if (ocx == null) {
         throw new AxHost.InvalidActiveXStateException("EndPrint", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
-      short _retval = ocx.EndPrint();
-      return _retval;
+      return ocx.EndPrint();
     }
     public virtual short PrintImage(long wnd, long hBm, long hPal, string imgName, [In][Out] ref int scale, short numCopies, bool display, bool centerVertImg, bool centerHorizImg, bool scalePage, bool convertCtoB, bool stretchPage, bool allPage, bool useDPI, bool notDispCancel) {
       if (ocx == null) {
         throw new AxHost.InvalidActiveXStateException("PrintImage", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
-      short _retval = ocx.PrintImage(wnd, hBm, hPal, imgName, ref scale, numCopies, display, centerVertImg, centerHorizImg, scalePage, convertCtoB, stretchPage, allPage, useDPI, notDispCancel);
-      return _retval;
+      return ocx.PrintImage(wnd, hBm, hPal, imgName, ref scale, numCopies, display, centerVertImg, centerHorizImg, scalePage, convertCtoB, stretchPage, allPage, useDPI, notDispCancel);
     }
     public virtual void PrintPageContinue() {
       if (ocx == null) {
@@ -146,15 +141,13 @@ namespace AxBIPRINTLib {
       if (ocx == null) {
         throw new AxHost.InvalidActiveXStateException("PrinterSetup", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
-      long _retval = ocx.PrinterSetup(wnd);
-      return _retval;
+      return ocx.PrinterSetup(wnd);
     }
     public virtual string GetBiPrintVersion() {
       if (ocx == null) {
         throw new AxHost.InvalidActiveXStateException("GetBiPrintVersion", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
-      string _retval = ocx.GetBiPrintVersion();
-      return _retval;
+      return ocx.GetBiPrintVersion();
     }
     /// <summary>
     /// The hPrinterDC value given to BiStartDoc should be the same one given to the later
@@ -164,43 +157,37 @@ namespace AxBIPRINTLib {
       if (ocx == null) {
         throw new AxHost.InvalidActiveXStateException("BiStartDoc", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
-      short _retval = ocx.BiStartDoc(hPrinterDC);
-      return _retval;
+      return ocx.BiStartDoc(hPrinterDC);
     }
     public virtual short BiStartPage(long hPrinterDC) {
       if (ocx == null) {
         throw new AxHost.InvalidActiveXStateException("BiStartPage", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
-      short _retval = ocx.BiStartPage(hPrinterDC);
-      return _retval;
+      return ocx.BiStartPage(hPrinterDC);
     }
     public virtual short BiEndPage(long hPrinterDC) {
       if (ocx == null) {
         throw new AxHost.InvalidActiveXStateException("BiEndPage", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
-      short _retval = ocx.BiEndPage(hPrinterDC);
-      return _retval;
+      return ocx.BiEndPage(hPrinterDC);
     }
     public virtual short BiEndDoc(long hPrinterDC) {
       if (ocx == null) {
         throw new AxHost.InvalidActiveXStateException("BiEndDoc", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
-      short _retval = ocx.BiEndDoc(hPrinterDC);
-      return _retval;
+      return ocx.BiEndDoc(hPrinterDC);
     }
     public virtual bool BiClosePrinter(long hPrinterDC) {
       if (ocx == null) {
         throw new AxHost.InvalidActiveXStateException("BiClosePrinter", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
-      bool _retval = ocx.BiClosePrinter(hPrinterDC);
-      return _retval;
+      return ocx.BiClosePrinter(hPrinterDC);
     }
     public virtual short BiPrintImage(long hDC, long hDib, short bFlag) {
       if (ocx == null) {
         throw new AxHost.InvalidActiveXStateException("BiPrintImage", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
-      short _retval = ocx.BiPrintImage(hDC, hDib, bFlag);
-      return _retval;
+      return ocx.BiPrintImage(hDC, hDib, bFlag);
     }
     /// <summary>
     /// lpRect is a single int passed by reference, not an array. The control receives the address
@@ -210,15 +197,13 @@ namespace AxBIPRINTLib {
       if (ocx == null) {
         throw new AxHost.InvalidActiveXStateException("BiPrintImageExt", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
-      short _retval = ocx.BiPrintImageExt(hDC, hDib, ref lpRect, bUnits);
-      return _retval;
+      return ocx.BiPrintImageExt(hDC, hDib, ref lpRect, bUnits);
     }
     public virtual short PrintDIBPageEx(long dib, short curPage, short xStart, short yStart) {
       if (ocx == null) {
         throw new AxHost.InvalidActiveXStateException("PrintDIBPageEx", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
-      short _retval = ocx.PrintDIBPageEx(dib, curPage, xStart, yStart);
-      return _retval;
+      return ocx.PrintDIBPageEx(dib, curPage, xStart, yStart);
     }
     /// <summary>
     /// Returns the control's long result unchanged. Check it before passing it on as a printer
@@ -228,15 +213,13 @@ namespace AxBIPRINTLib {
       if (ocx == null) {
         throw new AxHost.InvalidActiveXStateException("BiOpenPrinter", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
-      long _retval = ocx.BiOpenPrinter(lpszPrinterName, lpInitData);
-      return _retval;
+      return ocx.BiOpenPrinter(lpszPrinterName, lpInitData);
     }
     public virtual long BiPrintSetup(string pPrinterName, bool showDialog) {
       if (ocx == null) {
         throw new AxHost.InvalidActiveXStateException("BiPrintSetup", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
-      long _retval = ocx.BiPrintSetup(pPrinterName, showDialog);
-      return _retval;
+      return ocx.BiPrintSetup(pPrinterName, showDialog);
     }
     /// <summary>
     /// strechPage is spelled as it is in the control's interface and is passed in the stretch
@@ -246,71 +229,61 @@ namespace AxBIPRINTLib {
       if (ocx == null) {
         throw new AxHost.InvalidActiveXStateException("PrepareToPrintEx", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
-      short _retval = ocx.PrepareToPrintEx(pDev, pPrinterName, wnd, imgName, maxPage, numCopies, display, centerVertImg, centerHorizImg, scalePage, convertCtoB, strechPage, allPage, useDPI, notDispCancel);
-      return _retval;
+      return ocx.PrepareToPrintEx(pDev, pPrinterName, wnd, imgName, maxPage, numCopies, display, centerVertImg, centerHorizImg, scalePage, convertCtoB, strechPage, allPage, useDPI, notDispCancel);
     }
     public virtual bool GetCenterVertically() {
       if (ocx == null) {
         throw new AxHost.InvalidActiveXStateException("GetCenterVertically", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
-      bool _retval = ocx.GetCenterVertically();
-      return _retval;
+      return ocx.GetCenterVertically();
     }
     public virtual bool GetCenterHorizontally() {
       if (ocx == null) {
         throw new AxHost.InvalidActiveXStateException("GetCenterHorizontally", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
-      bool _retval = ocx.GetCenterHorizontally();
-      return _retval;
+      return ocx.GetCenterHorizontally();
     }
     public virtual short GetNumberOfCopies() {
       if (ocx == null) {
         throw new AxHost.InvalidActiveXStateException("GetNumberOfCopies", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
-      short _retval = ocx.GetNumberOfCopies();
-      return _retval;
+      return ocx.GetNumberOfCopies();
     }
     public virtual bool GetScalePage() {
       if (ocx == null) {
         throw new AxHost.InvalidActiveXStateException("GetScalePage", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
-      bool _retval = ocx.GetScalePage();
-      return _retval;
+      return ocx.GetScalePage();
     }
     public virtual bool GetStretchPage() {
       if (ocx == null) {
         throw new AxHost.InvalidActiveXStateException("GetStretchPage", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
-      bool _retval = ocx.GetStretchPage();
-      return _retval;
+      return ocx.GetStretchPage();
     }
     public virtual bool GetAllPages() {
       if (ocx == null) {
         throw new AxHost.InvalidActiveXStateException("GetAllPages", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
-      bool _retval = ocx.GetAllPages();
-      return _retval;
+      return ocx.GetAllPages();
     }
     public virtual bool GetUseDPI() {
       if (ocx == null) {
         throw new AxHost.InvalidActiveXStateException("GetUseDPI", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
-      bool _retval = ocx.GetUseDPI();
-      return _retval;
+      return ocx.GetUseDPI();
     }
     public virtual short BiPrintImageExt2(long hDC, long hDib, int iLeft, int iTop, int iRight, int iBottom, short bUnits) {
       if (ocx == null) {
         throw new AxHost.InvalidActiveXStateException("BiPrintImageExt2", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
-      short _retval = ocx.BiPrintImageExt2(hDC, hDib, iLeft, iTop, iRight, iBottom, bUnits);
-      return _retval;
+      return ocx.BiPrintImageExt2(hDC, hDib, iLeft, iTop, iRight, iBottom, bUnits);
     }
     public virtual short PrintDIBPageExt2(long dib, int iScaleX1, int iScaleX2, int iScaleY1, int iScaleY2, short curPage, short xStart, short yStart) {
       if (ocx == null) {
         throw new AxHost.InvalidActiveXStateException("PrintDIBPageExt2", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
-      short _retval = ocx.PrintDIBPageExt2(dib, iScaleX1, iScaleX2, iScaleY1, iScaleY2, curPage, xStart, yStart);
-      return _retval;
+      return ocx.PrintDIBPageExt2(dib, iScaleX1, iScaleX2, iScaleY1, iScaleY2, curPage, xStart, yStart);
     }
     /// <summary>
     /// The option flags here are ints rather than bools, unlike PrintDIB. Each value is handed to
@@ -320,15 +293,13 @@ namespace AxBIPRINTLib {
       if (ocx == null) {
         throw new AxHost.InvalidActiveXStateException("PrintDIBExt", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
-      short _retval = ocx.PrintDIBExt(wnd, imgName, dib, iScaleX1, iScaleX2, iScaleY1, iScaleY2, numCopies, display, centerVertImg, centerHorizImg, scalePage, convertCtoB, stretchPage, allPage, useDPI, notDispCancel);
-      return _retval;
+      return ocx.PrintDIBExt(wnd, imgName, dib, iScaleX1, iScaleX2, iScaleY1, iScaleY2, numCopies, display, centerVertImg, centerHorizImg, scalePage, convertCtoB, stretchPage, allPage, useDPI, notDispCancel);
     }
     public virtual short PrintImageExt(long wnd, long hBm, long hPal, string imgName, int iScaleX1, int iScaleX2, int iScaleY1, int iScaleY2, short numCopies, int display, int centerVertImg, int centerHorizImg, int scalePage, int convertCtoB, int stretchPage, int allPage, int useDPI, int notDispCancel) {
       if (ocx == null) {
         throw new AxHost.InvalidActiveXStateException("PrintImageExt", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
-      short _retval = ocx.PrintImageExt(wnd, hBm, hPal, imgName, iScaleX1, iScaleX2, iScaleY1, iScaleY2, numCopies, display, centerVertImg, centerHorizImg, scalePage, convertCtoB, stretchPage, allPage, useDPI, notDispCancel);
-      return _retval;
+      return ocx.PrintImageExt(wnd, hBm, hPal, imgName, iScaleX1, iScaleX2, iScaleY1, iScaleY2, numCopies, display, centerVertImg, centerHorizImg, scalePage, convertCtoB, stretchPage, allPage, useDPI, notDispCancel);
     }
     /// <summary>
     /// Unlike the other page calls, this one takes curPage as an int and returns an int, so page
@@ -338,8 +309,7 @@ namespace AxBIPRINTLib {
       if (ocx == null) {
         throw new AxHost.InvalidActiveXStateException("PrintDIBPageExt3", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
-      int _retval = ocx.PrintDIBPageExt3(dib, dPIX, dPIY, curPage, flags, pDevMode);
-      return _retval;
+      return ocx.PrintDIBPageExt3(dib, dPIX, dPIY, curPage, flags, pDevMode);
     }
     public virtual void AboutBox() {
       if (ocx == null) {
