@@ -14,12 +14,10 @@ namespace BIIMGFRMLib
 		private void Init()
 		{
 			System.Guid guid;
-			System.Runtime.InteropServices.ComTypes.IConnectionPoint tempConnectionPoint = null;
 			// Identifies the event interface whose connection point is requested from the
 			// container.
 			guid = new System.Guid(new byte[] { 0x3b, 0x78, 0x9f, 0x87, 0xb5, 0x83, 0x1f, 0x4c, 0x84, 0xc7, 0x6d, 0xab, 0x5a, 0x26, 0xb0, 0x52 });
-			m_ConnectionPointContainer.FindConnectionPoint(ref guid, out tempConnectionPoint);
-			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) tempConnectionPoint;
+			m_ConnectionPointContainer.FindConnectionPoint(ref guid, out m_ConnectionPoint);
 			m_aEventSinkHelpers = new ArrayList();
 		}
 		public void add_URLLoadImageComplete(_DBIImgFrmEvents_URLLoadImageCompleteEventHandler eventSink)
