@@ -16,7 +16,7 @@ namespace BIIMGFRMLib
 			System.Guid guid;
 			// Identifies the event interface whose connection point is requested from the
 			// container.
-			guid = new System.Guid(new byte[] { 0x3b, 0x78, 0x9f, 0x87, 0xb5, 0x83, 0x1f, 0x4c, 0x84, 0xc7, 0x6d, 0xab, 0x5a, 0x26, 0xb0, 0x52 });
+			guid = typeof(_DBIImgFrmEvents).GUID;
 			m_ConnectionPointContainer.FindConnectionPoint(ref guid, out m_ConnectionPoint);
 			m_aEventSinkHelpers = new ArrayList();
 		}
