@@ -16,7 +16,7 @@ namespace BIPDFLib
 			System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP = null;
 			System.Guid IID_BIPDFLib__DBIPDFEvents = new System.Guid(new byte[]{0xb5,0xc7,0xad,0xb4,0x19,0x25,0x79,0x4b,0x8d,0x27,0x85,0x29,0xc8,0x3a,0xff,0xbd});
 			m_ConnectionPointContainer.FindConnectionPoint(ref IID_BIPDFLib__DBIPDFEvents, out pCP);
-			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pCP;
+			m_ConnectionPoint = pCP;
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 
