@@ -249,7 +249,7 @@ namespace BITIFFLib
         int GetMODCAImageInfoMem(long globalMemory, int size, int imageIndex, ref int compression, ref int recording, ref int bitDepth, ref int width, ref int height, ref int dPIX, ref int dPIY);
     }
 
-    [ComImport, TypeLibType((short) 0x1000), Guid("4BDFF313-2638-4687-8968-78F4D522B176"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [ComImport, TypeLibType(0x1000), Guid("4BDFF313-2638-4687-8968-78F4D522B176"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _DBITiffEvents
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
