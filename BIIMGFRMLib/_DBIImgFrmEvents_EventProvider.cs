@@ -71,7 +71,7 @@ namespace BIIMGFRMLib
 							sinkHelper = (_DBIImgFrmEvents_SinkHelper) m_aEventSinkHelpers[index];
 							// Helpers for the other event have a null delegate here and are
 							// skipped. Only the first matching helper is removed per call.
-							if (!((sinkHelper.m_URLLoadImageCompleteDelegate == null) || (!sinkHelper.m_URLLoadImageCompleteDelegate.Equals(eventSink))))
+							if (sinkHelper.m_URLLoadImageCompleteDelegate != null && sinkHelper.m_URLLoadImageCompleteDelegate.Equals(eventSink))
 							{
 								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -141,7 +141,7 @@ namespace BIIMGFRMLib
 						do
 						{
 							sinkHelper = (_DBIImgFrmEvents_SinkHelper) m_aEventSinkHelpers[index];
-							if (!((sinkHelper.m_URLDownloadImageFileCompleteDelegate == null) || (!sinkHelper.m_URLDownloadImageFileCompleteDelegate.Equals(eventSink))))
+							if (sinkHelper.m_URLDownloadImageFileCompleteDelegate != null && sinkHelper.m_URLDownloadImageFileCompleteDelegate.Equals(eventSink))
 							{
 								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
