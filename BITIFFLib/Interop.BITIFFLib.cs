@@ -4,8 +4,7 @@ namespace BITIFFLib
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// Dispatch-only interface of the TIFF control. Its DispIds and IID are not in the files: the
-    /// DispIds follow the wrapper's order and the IID is this library's own.
+    /// Dispatch-only interface of the TIFF control.
     /// </summary>
     [ComImport, TypeLibType(0x1010), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("693768A5-9035-4D0D-B652-180615F8C2D6")]
     public interface _DBITiff
