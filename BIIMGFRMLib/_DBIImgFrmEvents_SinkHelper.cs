@@ -32,11 +32,11 @@ namespace BIIMGFRMLib
 		/// The delegate's value is read once, so the caller receives the event's long value
 		/// unchanged.
 		/// </summary>
-		public void URLLoadImageComplete(long value)
+		public void URLLoadImageComplete(long hDib)
 		{
 			if ((this.m_URLLoadImageCompleteDelegate != null))
 			{
-				this.m_URLLoadImageCompleteDelegate(value);
+				this.m_URLLoadImageCompleteDelegate(hDib);
 			}
 		}
 		
