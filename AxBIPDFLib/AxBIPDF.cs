@@ -25,8 +25,7 @@ namespace AxBIPDFLib
 		public virtual bool InitPDF()
 		{
 			if (ocx == null) throw new AxHost.InvalidActiveXStateException("InitPDF", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool _retVal = ocx.InitPDF();
-			return _retVal;
+			return ocx.InitPDF();
 		}
 
 		/// <summary>
@@ -35,8 +34,7 @@ namespace AxBIPDFLib
 		public virtual bool CreatePDF(string szFileName)
 		{
 			if (ocx == null) throw new AxHost.InvalidActiveXStateException("CreatePDF", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool _retVal = ocx.CreatePDF(szFileName);
-			return _retVal;
+			return ocx.CreatePDF(szFileName);
 		}
 
 		/// <summary>
@@ -45,8 +43,7 @@ namespace AxBIPDFLib
 		public virtual bool SaveDIBAsColorPDFPage(long hDIB, string dllName, int compession, short nLossRatio)
 		{
 			if (ocx == null) throw new AxHost.InvalidActiveXStateException("SaveDIBAsColorPDFPage", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool _retVal = ocx.SaveDIBAsColorPDFPage(hDIB, dllName, compession, nLossRatio);
-			return _retVal;
+			return ocx.SaveDIBAsColorPDFPage(hDIB, dllName, compession, nLossRatio);
 		}
 
 		/// <summary>
@@ -55,8 +52,7 @@ namespace AxBIPDFLib
 		public virtual bool FinishPDF()
 		{
 			if (ocx == null) throw new AxHost.InvalidActiveXStateException("FinishPDF", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool _retVal = ocx.FinishPDF();
-			return _retVal;
+			return ocx.FinishPDF();
 		}
 
 		/// <summary>
@@ -65,8 +61,7 @@ namespace AxBIPDFLib
 		public virtual bool ReleasePDF()
 		{
 			if (ocx == null) throw new AxHost.InvalidActiveXStateException("ReleasePDF", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool _retVal = ocx.ReleasePDF();
-			return _retVal;
+			return ocx.ReleasePDF();
 		}
 
 		/// <summary>
