@@ -29,8 +29,7 @@ namespace BIIMGFRMLib
 		}
 		
 		/// <summary>
-		/// The delegate's value is read once, so the caller receives the event's long value
-		/// unchanged.
+		/// Passes hDib on unchanged to the delegate, if one is set.
 		/// </summary>
 		public void URLLoadImageComplete(long hDib)
 		{
