@@ -78,7 +78,7 @@ namespace AxBITIFFLib
 		}
 
 		/// <summary>
-		///It can be fired during invoking of the MergeTiffFile method.
+		///It can be fired during invoking of the MergeTiffFiles method.
 		/// </summary>
     public event _DBITiffEvents_MergeProgressEventHandler MergeProgress
 		{
@@ -87,7 +87,7 @@ namespace AxBITIFFLib
 		}
 
 		/// <summary>
-		///It can be fired during invoking of the CutTifFile method.
+		///It can be fired during invoking of the CutTiffFile method.
 		/// </summary>
     public event _DBITiffEvents_CutProgressEventHandler CutProgress
 		{
