@@ -7,8 +7,8 @@ namespace AxBIIMGFRMLib {
     /// <summary>
     /// Hosts the ActiveX control whose class id is given here. The base constructor below must pass
     /// the same id, or AxHost creates a different control and the cast in AttachInterfaces fails.
-    /// Events are raised only in the default event order declared here: URLLoadImageComplete is the
-    /// event the designer wires up when the control is double-clicked.
+    /// URLLoadImageComplete is the default event, the one the designer wires up when the control
+    /// is double-clicked.
     /// </summary>
     [ClsidAttribute("{79956462-f148-497f-b247-df35a095f80b}")]
     [DesignTimeVisibleAttribute(true)]
