@@ -33,7 +33,7 @@ namespace JalraRex
             // Fails with a COMException if the component exposes no connection point for this
             // event interface.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out point);
-            this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)point;
+            this.m_ConnectionPoint = point;
             // The constructor never calls Init, so the connection point and sink list stay null
             // until Init runs.
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
