@@ -18,12 +18,7 @@ namespace TIFF2PDF {
         }
 
         public Form1() {
-            Load += Form1_Load;
             InitializeComponent();
-        }
-
-        private void Form1_Load(object sender, System.EventArgs e) {
-
         }
 
         private void Browse_Click(object sender, System.EventArgs e) {
