@@ -315,11 +315,11 @@ namespace AxBIIMGFRMLib {
             return result;
         }
         
-        public virtual bool AddPCXFileToDCXFile(string pCXFileName, string dCXFileName, ref short error) {
+        public virtual bool AddPCXFileToDCXFile(string pcxFileName, string dcxFileName, ref short error) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("AddPCXFileToDCXFile", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.AddPCXFileToDCXFile(pCXFileName, dCXFileName, ref error);
+            bool result = this.ocx.AddPCXFileToDCXFile(pcxFileName, dcxFileName, ref error);
             return result;
         }
         
