@@ -30,19 +30,19 @@ namespace BITWAINLib
 		/// The connection point calls every sink, so only the sink holding this handler forwards
 		/// the event.
 		/// </summary>
-		public void Done(long p1, string p2)
+		public void Done(long hDibOutput, string fileOutput)
 		{
 			if (m_DoneDelegate != null)
 			{
-				m_DoneDelegate(p1, p2);
+				m_DoneDelegate(hDibOutput, fileOutput);
 			}
 		}
 
-		public void TwError(int p1, string p2)
+		public void TwError(int errorCode, string errorStr)
 		{
 			if (m_TwErrorDelegate != null)
 			{
-				m_TwErrorDelegate(p1, p2);
+				m_TwErrorDelegate(errorCode, errorStr);
 			}
 		}
 
@@ -54,11 +54,11 @@ namespace BITWAINLib
 			}
 		}
 
-		public void BatchPageDone(long p1, string p2)
+		public void BatchPageDone(long hDibOutput, string fileOutput)
 		{
 			if (m_BatchPageDoneDelegate != null)
 			{
-				m_BatchPageDoneDelegate(p1, p2);
+				m_BatchPageDoneDelegate(hDibOutput, fileOutput);
 			}
 		}
 
