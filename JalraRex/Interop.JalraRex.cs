@@ -478,7 +478,7 @@ namespace JalraRex
     {
     }
     
-    [ComImport, Guid("8B0376B0-7EC3-4991-BC0E-DA15161C5C83"), InterfaceType((short) 2), TypeLibType((short) 0x1000)]
+    [ComImport, Guid("8B0376B0-7EC3-4991-BC0E-DA15161C5C83"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface _DPrireVelEvents
     {
     }

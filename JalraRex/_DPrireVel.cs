@@ -6,13 +6,13 @@ namespace JalraRex
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// Dispatch-only COM interface (InterfaceType 2 is InterfaceIsIDispatch), so every call is
+    /// Dispatch-only COM interface (InterfaceIsIDispatch), so every call is
     /// late-bound through IDispatch::Invoke using the DispId on each member, not by vtable slot.
     /// Method order in this file therefore does not matter, but each DispId must match the
     /// component's type library exactly. Renumbering or duplicating one sends the call to a
     /// different native method or fails at run time.
     /// </summary>
-    [ComImport, Guid("27193851-CA4A-4339-8404-3A2EF52DD3CF"), InterfaceType((short) 2), TypeLibType((short) 0x1010)]
+    [ComImport, Guid("27193851-CA4A-4339-8404-3A2EF52DD3CF"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FHidden)]
     public interface _DPrireVel
     {
         /// <summary>
