@@ -89,17 +89,17 @@ namespace BITWAINLib
 				}
 				// The count is taken before any removal.
 				int count = m_aEventSinkHelpers.Count;
-				int num = 0;
+				int index = 0;
 				if (0 >= count)
 				{
 					return;
 				}
 				while (true)
 				{
-					_DBiTwainEvents_SinkHelper sinkHelper = (_DBiTwainEvents_SinkHelper)m_aEventSinkHelpers[num];
+					_DBiTwainEvents_SinkHelper sinkHelper = (_DBiTwainEvents_SinkHelper)m_aEventSinkHelpers[index];
 					if (sinkHelper.m_DoneDelegate != null && sinkHelper.m_DoneDelegate.Equals(value))
 					{
-						m_aEventSinkHelpers.RemoveAt(num);
+						m_aEventSinkHelpers.RemoveAt(index);
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 						// Count is the size before removal, so 1 means the list is now empty. The
 						// connection point is released and both fields reset, so the next add goes
@@ -114,9 +114,9 @@ namespace BITWAINLib
 					}
 					else
 					{
-						num++;
+						index++;
 					}
-					if (num >= count)
+					if (index >= count)
 					{
 						break;
 					}
@@ -156,17 +156,17 @@ namespace BITWAINLib
 					return;
 				}
 				int count = m_aEventSinkHelpers.Count;
-				int num = 0;
+				int index = 0;
 				if (0 >= count)
 				{
 					return;
 				}
 				while (true)
 				{
-					_DBiTwainEvents_SinkHelper sinkHelper = (_DBiTwainEvents_SinkHelper)m_aEventSinkHelpers[num];
+					_DBiTwainEvents_SinkHelper sinkHelper = (_DBiTwainEvents_SinkHelper)m_aEventSinkHelpers[index];
 					if (sinkHelper.m_TwErrorDelegate != null && sinkHelper.m_TwErrorDelegate.Equals(value))
 					{
-						m_aEventSinkHelpers.RemoveAt(num);
+						m_aEventSinkHelpers.RemoveAt(index);
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 						if (count <= 1)
 						{
@@ -178,9 +178,9 @@ namespace BITWAINLib
 					}
 					else
 					{
-						num++;
+						index++;
 					}
-					if (num >= count)
+					if (index >= count)
 					{
 						break;
 					}
@@ -220,17 +220,17 @@ namespace BITWAINLib
 					return;
 				}
 				int count = m_aEventSinkHelpers.Count;
-				int num = 0;
+				int index = 0;
 				if (0 >= count)
 				{
 					return;
 				}
 				while (true)
 				{
-					_DBiTwainEvents_SinkHelper sinkHelper = (_DBiTwainEvents_SinkHelper)m_aEventSinkHelpers[num];
+					_DBiTwainEvents_SinkHelper sinkHelper = (_DBiTwainEvents_SinkHelper)m_aEventSinkHelpers[index];
 					if (sinkHelper.m_CloseDelegate != null && sinkHelper.m_CloseDelegate.Equals(value))
 					{
-						m_aEventSinkHelpers.RemoveAt(num);
+						m_aEventSinkHelpers.RemoveAt(index);
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 						if (count <= 1)
 						{
@@ -242,9 +242,9 @@ namespace BITWAINLib
 					}
 					else
 					{
-						num++;
+						index++;
 					}
-					if (num >= count)
+					if (index >= count)
 					{
 						break;
 					}
@@ -284,17 +284,17 @@ namespace BITWAINLib
 					return;
 				}
 				int count = m_aEventSinkHelpers.Count;
-				int num = 0;
+				int index = 0;
 				if (0 >= count)
 				{
 					return;
 				}
 				while (true)
 				{
-					_DBiTwainEvents_SinkHelper sinkHelper = (_DBiTwainEvents_SinkHelper)m_aEventSinkHelpers[num];
+					_DBiTwainEvents_SinkHelper sinkHelper = (_DBiTwainEvents_SinkHelper)m_aEventSinkHelpers[index];
 					if (sinkHelper.m_BatchPageDoneDelegate != null && sinkHelper.m_BatchPageDoneDelegate.Equals(value))
 					{
-						m_aEventSinkHelpers.RemoveAt(num);
+						m_aEventSinkHelpers.RemoveAt(index);
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 						if (count <= 1)
 						{
@@ -306,9 +306,9 @@ namespace BITWAINLib
 					}
 					else
 					{
-						num++;
+						index++;
 					}
-					if (num >= count)
+					if (index >= count)
 					{
 						break;
 					}
@@ -348,17 +348,17 @@ namespace BITWAINLib
 					return;
 				}
 				int count = m_aEventSinkHelpers.Count;
-				int num = 0;
+				int index = 0;
 				if (0 >= count)
 				{
 					return;
 				}
 				while (true)
 				{
-					_DBiTwainEvents_SinkHelper sinkHelper = (_DBiTwainEvents_SinkHelper)m_aEventSinkHelpers[num];
+					_DBiTwainEvents_SinkHelper sinkHelper = (_DBiTwainEvents_SinkHelper)m_aEventSinkHelpers[index];
 					if (sinkHelper.m_FeederIsEmptyDelegate != null && sinkHelper.m_FeederIsEmptyDelegate.Equals(value))
 					{
-						m_aEventSinkHelpers.RemoveAt(num);
+						m_aEventSinkHelpers.RemoveAt(index);
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 						if (count <= 1)
 						{
@@ -370,9 +370,9 @@ namespace BITWAINLib
 					}
 					else
 					{
-						num++;
+						index++;
 					}
-					if (num >= count)
+					if (index >= count)
 					{
 						break;
 					}
@@ -412,17 +412,17 @@ namespace BITWAINLib
 					return;
 				}
 				int count = m_aEventSinkHelpers.Count;
-				int num = 0;
+				int index = 0;
 				if (0 >= count)
 				{
 					return;
 				}
 				while (true)
 				{
-					_DBiTwainEvents_SinkHelper sinkHelper = (_DBiTwainEvents_SinkHelper)m_aEventSinkHelpers[num];
+					_DBiTwainEvents_SinkHelper sinkHelper = (_DBiTwainEvents_SinkHelper)m_aEventSinkHelpers[index];
 					if (sinkHelper.m_ScanningAbortedDelegate != null && sinkHelper.m_ScanningAbortedDelegate.Equals(value))
 					{
-						m_aEventSinkHelpers.RemoveAt(num);
+						m_aEventSinkHelpers.RemoveAt(index);
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 						if (count <= 1)
 						{
@@ -434,9 +434,9 @@ namespace BITWAINLib
 					}
 					else
 					{
-						num++;
+						index++;
 					}
-					if (num >= count)
+					if (index >= count)
 					{
 						break;
 					}
