@@ -1,5 +1,4 @@
 namespace TIFF2PDF {
-    [global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
     public partial class Form1 : System.Windows.Forms.Form {
         private System.ComponentModel.IContainer components;
         private System.Windows.Forms.PictureBox _pictureBox2;

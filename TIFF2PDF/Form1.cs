@@ -1,7 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Microsoft.VisualBasic;
-using Microsoft.VisualBasic.CompilerServices;
 
 namespace TIFF2PDF {
     public partial class Form1 : System.Windows.Forms.Form {
@@ -36,7 +34,7 @@ namespace TIFF2PDF {
                 if (!System.IO.Path.GetFileName(PdfName.Text).Contains(".")) PdfName.Text += ".";
                 // Strips characters from the end up to the last dot, keeping the dot, so
                 // "C:\scan\a.tif" becomes "C:\scan\a." and then "C:\scan\a.pdf".
-                while ((PdfName.TextLength > 0) && Conversions.ToString(PdfName.Text[PdfName.TextLength - 1]) != (".")) {
+                while (PdfName.TextLength > 0 && PdfName.Text[PdfName.TextLength - 1] != '.') {
                     PdfName.Text = PdfName.Text.Remove(PdfName.TextLength - 1, 1);
                 }
 
