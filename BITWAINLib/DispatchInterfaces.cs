@@ -10,7 +10,7 @@ namespace BITWAINLib
     /// here does not change which method runs, but editing a DispId redirects the call. The
     /// TypeLibType flags mark the interface as dispatchable and hidden.
     /// </summary>
-    [ComImport, TypeLibType(0x1010), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("A2B51242-C65D-473F-B40E-EF907E8D9289")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("A2B51242-C65D-473F-B40E-EF907E8D9289")]
     public partial interface _DBiTwain
     {
         /// <summary>
@@ -333,7 +333,7 @@ namespace BITWAINLib
     /// Outgoing event interface raised by the component. The DispIds 1 to 6 must match the source
     /// interface for sinks to receive the calls.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1000), Guid("34C3D928-8048-4C95-8658-05BC30392F60"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("34C3D928-8048-4C95-8658-05BC30392F60"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _DBiTwainEvents
     {
         /// <summary>
