@@ -85,11 +85,9 @@ namespace TIFF2PDF {
                     return;
                 }
 
-                long n = 0L;
-                var loopTo = Pages - 1L;
                 // Page indexes run from 0 to Pages - 1 and are passed as short, so only indexes up
                 // to 32767 map directly.
-                for (n = 0L; n <= loopTo; n++) {
+                for (long n = 0; n < Pages; n++) {
                     // Load TIFF file into memory  DIB
                     N = BITIFF1.LoadTiffIntoDIB(TiffFileName, (short)n, false);
                     if (N == 0L) {
