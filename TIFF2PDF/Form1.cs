@@ -96,7 +96,7 @@ namespace TIFF2PDF {
                         return;
                     }
                     else {
-                        if (!BIPDF1.SaveDIBAsColorPDFPage(N, "TIFF32.DLL", 512, -1)) {
+                        if (!BIPDF1.SaveDIBAsColorPDFPage(N, "TIFF32.DLL", (int)BIPDFLib.enumEncodingTypes.FLAG_FILTER_FLAT_DECODE, -1)) {
                             MessageBox.Show("Error saving image into the PDF file.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                             // A failed page save finishes the document before releasing it, while
                             // a failed page load only releases it.
