@@ -185,14 +185,10 @@ if (ocx == null) throw new System.Windows.Forms.AxHost.InvalidActiveXStateExcept
 long retVal = ocx.GetScanArea();
 return retVal;
 }
-/// <summary>
-/// The control's result is converted to float here, so any extra precision the COM side returns is
-/// dropped.
-/// </summary>
 public virtual float GetScanAreaCoord(long scanArea, short coord) 
 {
 if (ocx == null) throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetScanAreaCoord", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-float retVal = (float)ocx.GetScanAreaCoord(scanArea, coord);
+float retVal = ocx.GetScanAreaCoord(scanArea, coord);
 return retVal;
 }
 public virtual string GetNameOfCapability(int capId) 
@@ -459,13 +455,12 @@ int retVal = ocx.GetNumOfItemsInArray(array);
 return retVal;
 }
 /// <summary>
-/// The COM result is converted to double. Item indexes are passed through without any bounds check
-/// on this side.
+/// Item indexes are passed through without any bounds check on this side.
 /// </summary>
 public virtual double GetItemFromArray(long array, int item) 
 {
 if (ocx == null) throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetItemFromArray", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-double retVal = (double)ocx.GetItemFromArray(array, item);
+double retVal = ocx.GetItemFromArray(array, item);
 return retVal;
 }
 public virtual long GetCapabilityEnum(int lCap, int lMsg) 
@@ -483,19 +478,19 @@ return retVal;
 public virtual double GetItemFromEnum(long array, int item) 
 {
 if (ocx == null) throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetItemFromEnum", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-double retVal = (double)ocx.GetItemFromEnum(array, item);
+double retVal = ocx.GetItemFromEnum(array, item);
 return retVal;
 }
 public virtual double GetDefaultValueFromEnum(long @enum) 
 {
 if (ocx == null) throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDefaultValueFromEnum", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-double retVal = (double)ocx.GetDefaultValueFromEnum(@enum);
+double retVal = ocx.GetDefaultValueFromEnum(@enum);
 return retVal;
 }
 public virtual double GetCurrentValueFromEnum(long @enum) 
 {
 if (ocx == null) throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCurrentValueFromEnum", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-double retVal = (double)ocx.GetCurrentValueFromEnum(@enum);
+double retVal = ocx.GetCurrentValueFromEnum(@enum);
 return retVal;
 }
 public virtual long GetCapabilityRange(int lCap, int lMsg) 
@@ -507,31 +502,31 @@ return retVal;
 public virtual double GetMaxValueFromRange(long range) 
 {
 if (ocx == null) throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetMaxValueFromRange", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-double retVal = (double)ocx.GetMaxValueFromRange(range);
+double retVal = ocx.GetMaxValueFromRange(range);
 return retVal;
 }
 public virtual double GetMinValueFromRange(long range) 
 {
 if (ocx == null) throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetMinValueFromRange", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-double retVal = (double)ocx.GetMinValueFromRange(range);
+double retVal = ocx.GetMinValueFromRange(range);
 return retVal;
 }
 public virtual double GetStepValueFromRange(long range) 
 {
 if (ocx == null) throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetStepValueFromRange", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-double retVal = (double)ocx.GetStepValueFromRange(range);
+double retVal = ocx.GetStepValueFromRange(range);
 return retVal;
 }
 public virtual double GetCurrentValueFromRange(long range) 
 {
 if (ocx == null) throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCurrentValueFromRange", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-double retVal = (double)ocx.GetCurrentValueFromRange(range);
+double retVal = ocx.GetCurrentValueFromRange(range);
 return retVal;
 }
 public virtual double GetDefaultValueFromRange(long range) 
 {
 if (ocx == null) throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDefaultValueFromRange", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-double retVal = (double)ocx.GetDefaultValueFromRange(range);
+double retVal = ocx.GetDefaultValueFromRange(range);
 return retVal;
 }
 public virtual short IsOperationSupported(int lCap, int lMsg) 
