@@ -1,4 +1,3 @@
-using System;
 using System.Windows.Forms;
 
 namespace TIFF2PDF {
@@ -91,7 +90,7 @@ namespace TIFF2PDF {
                     // Load TIFF file into memory  DIB
                     N = BITIFF1.LoadTiffIntoDIB(TiffFileName, (short)n, false);
                     if (N == 0L) {
-                        MessageBox.Show("Error loading image " + Convert.ToString(n + 1) + " from the TIFF file!", "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                        MessageBox.Show("Error loading image " + (n + 1) + " from the TIFF file!", "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                         BIPDF1.ReleasePDF();
                         return;
                     }
