@@ -1,6 +1,4 @@
-using System.Security;
 using System.Runtime.InteropServices;
-using System.Windows.Forms;
 
 namespace AxJalraRex {
     /// <summary>

@@ -1,10 +1,7 @@
 namespace JalraRex
 {
-    using System;
-    using System.Diagnostics.CodeAnalysis;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
-    using System.Runtime.InteropServices.ComTypes;
     
     
     /// <summary>

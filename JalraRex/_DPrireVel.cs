@@ -1,7 +1,5 @@
 namespace JalraRex
 {
-    using System;
-    using System.Diagnostics.CodeAnalysis;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
