@@ -47,7 +47,7 @@ namespace TIFF2PDF {
 
         private void CreatePDF_Click(object sender, System.EventArgs e) {
             long Pages = 0;
-            long N = 0;
+            long hDIB = 0;
             string PDFFileName = PdfName.Text;
             if (PdfName.Text.Length == 0) {
                 MessageBox.Show("Please specify a destination PDF file.");
@@ -88,14 +88,14 @@ namespace TIFF2PDF {
                 // to 32767 map directly.
                 for (long n = 0; n < Pages; n++) {
                     // Load TIFF file into memory  DIB
-                    N = BITIFF1.LoadTiffIntoDIB(TiffFileName, (short)n, false);
-                    if (N == 0L) {
+                    hDIB = BITIFF1.LoadTiffIntoDIB(TiffFileName, (short)n, false);
+                    if (hDIB == 0L) {
                         MessageBox.Show("Error loading image " + (n + 1) + " from the TIFF file!", "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                         BIPDF1.ReleasePDF();
                         return;
                     }
                     else {
-                        if (!BIPDF1.SaveDIBAsColorPDFPage(N, "TIFF32.DLL", (int)BIPDFLib.enumEncodingTypes.FLAG_FILTER_FLAT_DECODE, -1)) {
+                        if (!BIPDF1.SaveDIBAsColorPDFPage(hDIB, "TIFF32.DLL", (int)BIPDFLib.enumEncodingTypes.FLAG_FILTER_FLAT_DECODE, -1)) {
                             MessageBox.Show("Error saving image into the PDF file.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                             // A failed page save finishes the document before releasing it, while
                             // a failed page load only releases it.
