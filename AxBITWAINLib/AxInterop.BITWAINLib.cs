@@ -420,10 +420,10 @@ if (ocx == null) throw new System.Windows.Forms.AxHost.InvalidActiveXStateExcept
 string retVal = ocx.GetSystemDefaultDS();
 return retVal;
 }
-public virtual int SetDataSource(string dSName) 
+public virtual int SetDataSource(string dsName) 
 {
 if (ocx == null) throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetDataSource", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-int retVal = ocx.SetDataSource(dSName);
+int retVal = ocx.SetDataSource(dsName);
 return retVal;
 }
 public virtual string GetCurrentDS() 
