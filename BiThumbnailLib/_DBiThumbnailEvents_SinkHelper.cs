@@ -29,7 +29,7 @@ namespace BiThumbnailLib
         /// <summary>
         ///加载缩略图时触发
         ///</summary>
-        public void ThumbnailLoadingEvent(int a)
+        public void ThumbnailLoadingEvent(int thumbnailBrowserHandler)
         {
             // Checking for null lets the component fire events that nobody subscribed to without a
             // NullReferenceException reaching the COM caller.
@@ -37,7 +37,7 @@ namespace BiThumbnailLib
             {
                 // Invokes every handler in the chain with the same int, in the order they were
                 // added.
-                this.m_ThumbnailLoadingEventDelegate(a);
+                this.m_ThumbnailLoadingEventDelegate(thumbnailBrowserHandler);
                 return;
             }
         }
@@ -45,11 +45,11 @@ namespace BiThumbnailLib
         /// <summary>
         ///关闭缩略图时触发
         ///</summary>
-        public void ThumbnailFinishBrowsingEvent(int a)
+        public void ThumbnailFinishBrowsingEvent(int thumbBrowserHandler)
         {
             if ((this.m_ThumbnailFinishBrowsingEventDelegate != null))
             {
-                this.m_ThumbnailFinishBrowsingEventDelegate(a);
+                this.m_ThumbnailFinishBrowsingEventDelegate(thumbBrowserHandler);
                 return;
             }
         }
@@ -57,11 +57,11 @@ namespace BiThumbnailLib
         /// <summary>
         ///打开图片时触发
         ///</summary>
-        public void ThumbnailOpenImagesEvent(int a)
+        public void ThumbnailOpenImagesEvent(int thumnailHandler)
         {
             if ((this.m_ThumbnailOpenImagesEventDelegate != null))
             {
-                this.m_ThumbnailOpenImagesEventDelegate(a);
+                this.m_ThumbnailOpenImagesEventDelegate(thumnailHandler);
                 return;
             }
         }
