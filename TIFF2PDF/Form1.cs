@@ -46,8 +46,6 @@ namespace TIFF2PDF {
         }
 
         private void CreatePDF_Click(object sender, System.EventArgs e) {
-            long Pages = 0;
-            long hDIB = 0;
             string PDFFileName = PdfName.Text;
             if (PdfName.Text.Length == 0) {
                 MessageBox.Show("Please specify a destination PDF file.");
@@ -61,7 +59,7 @@ namespace TIFF2PDF {
                 return;
             }
 
-            Pages = BITIFF1.GetNumberOfImagesInTiffFile(TiffFileName);
+            long Pages = BITIFF1.GetNumberOfImagesInTiffFile(TiffFileName);
             // A count of 0 means the file could not be loaded, and -1 (checked below) means it is
             // not a TIFF.
             if (Pages == 0L) {
@@ -88,7 +86,7 @@ namespace TIFF2PDF {
                 // to 32767 map directly.
                 for (long n = 0; n < Pages; n++) {
                     // Load TIFF file into memory  DIB
-                    hDIB = BITIFF1.LoadTiffIntoDIB(TiffFileName, (short)n, false);
+                    long hDIB = BITIFF1.LoadTiffIntoDIB(TiffFileName, (short)n, false);
                     if (hDIB == 0L) {
                         MessageBox.Show("Error loading image " + (n + 1) + " from the TIFF file!", "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                         BIPDF1.ReleasePDF();
