@@ -37,8 +37,7 @@ using System.Runtime.InteropServices;
     }
 }
 
-    public 
-    class _DBiTwainEvents_BatchPageDoneEvent
+    public class _DBiTwainEvents_BatchPageDoneEvent
 {
     public long hDibOutput;
     public string fileOutput;
