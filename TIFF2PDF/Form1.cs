@@ -20,8 +20,7 @@ namespace TIFF2PDF {
 
         private void Browse_Click(object sender, System.EventArgs e) {
             using var fd = new OpenFileDialog();
-            string Filter = "TIFF File (*.TIF)|*.TIF;*.TIFF|All Files (*.*)|*.*";
-            fd.Filter = Filter;
+            fd.Filter = "TIFF File (*.TIF)|*.TIF;*.TIFF|All Files (*.*)|*.*";
             fd.FileName = "";
             fd.DefaultExt = ".tif";
             fd.CheckFileExists = true;
