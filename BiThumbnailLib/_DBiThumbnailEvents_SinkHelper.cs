@@ -22,7 +22,7 @@ namespace BiThumbnailLib
         public _DBiThumbnailEvents_ThumbnailOpenImagesEventEventHandler m_ThumbnailOpenImagesEventDelegate;
         
         /// <summary>
-        /// Set to 0 when constructed; no other shown code writes it.
+        /// The cookie the connection point gave for this sink on Advise; Unadvise needs it.
         /// </summary>
         public int m_dwCookie;
         
