@@ -1,5 +1,3 @@
-#pragma warning disable 108
-
 namespace JalraRex
 {
     #region Enumerations
@@ -43,4 +41,3 @@ namespace JalraRex
     }
     #endregion
 }
-#pragma warning restore 108
