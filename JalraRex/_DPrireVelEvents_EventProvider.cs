@@ -11,7 +11,6 @@ namespace JalraRex
         /// </summary>
         public int m_dwCookie;
 
-        // Methods
         internal _DPrireVelEvents_SinkHelper()
         {
             m_dwCookie = 0;
@@ -23,7 +22,6 @@ namespace JalraRex
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
 
-        // Methods
         private void Init()
         {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint point;
