@@ -8,7 +8,7 @@ namespace TIFF2PDF {
         //
         [System.Diagnostics.DebuggerNonUserCode()]
         protected override void Dispose(bool disposing) {
-            if (disposing && components is object) {
+            if (disposing && components != null) {
                 components.Dispose();
             }
             base.Dispose(disposing);
