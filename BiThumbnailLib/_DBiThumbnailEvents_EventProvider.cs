@@ -44,7 +44,7 @@ namespace BiThumbnailLib
 			});
 			// Looks up the connection point for the event interface with this IID.
 			this.m_ConnectionPointContainer.FindConnectionPoint(ref iid, out connectionPoint);
-			this.m_ConnectionPoint = (IConnectionPoint)connectionPoint;
+			this.m_ConnectionPoint = connectionPoint;
 			this.m_aEventSinkHelpers = new ArrayList();
 		}
 		public void add_ThumbnailLoadingEvent(_DBiThumbnailEvents_ThumbnailLoadingEventEventHandler handler)
