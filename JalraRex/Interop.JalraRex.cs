@@ -167,8 +167,8 @@ namespace JalraRex
         public virtual extern void CMYtoLAB(short c, short m, short y, ref short l, ref short a, ref short b);
         
         /// <summary>
-        /// CMYK inputs take four channels but produce three outputs; only the parameter count
-        /// separates these from the three-channel CMY overloads, so a wrong overload shifts every
+        /// CMYK inputs take four channels but produce three outputs; these take one parameter more
+        /// than the three-channel CMYto* methods, so calling one in place of the other shifts every
         /// argument.
         /// </summary>
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]

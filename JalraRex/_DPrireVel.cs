@@ -197,7 +197,7 @@ namespace JalraRex
         long ColorConvolution(long Dib, bool Undo, bool Psychovisual, short Filter, short Size, [MarshalAs(UnmanagedType.BStr)] string FileName, ref short FilterBuf, ref short Error, short iShowProgress, long hParent);
         /// <summary>
         /// The Dither methods take a DIB handle and a target bit count and return a handle as a
-        /// long. The shown code does not say whether that handle refers to a new DIB or to the
+        /// long. The interface does not say whether that handle refers to a new DIB or to the
         /// source one, so callers should keep track of both handles.
         /// </summary>
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(77)]
