@@ -312,26 +312,22 @@ namespace BIPDFLib
         [DispId(19)]
         bool SetTitle([MarshalAs(UnmanagedType.BStr)] string szValue);
 
-        /// <summary>
-        /// 0x14 is 20; the hexadecimal DispIds from here on continue the decimal sequence above
-        /// (0x1b is 27).
-        /// </summary>
         [PreserveSig]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [DispId(0x14)]
+        [DispId(20)]
         bool SetAuthor([MarshalAs(UnmanagedType.BStr)] string szValue);
 
-        [DispId(0x15)]
+        [DispId(21)]
         [PreserveSig]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         bool SetSubject([MarshalAs(UnmanagedType.BStr)] string szValue);
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [DispId(0x16)]
+        [DispId(22)]
         [PreserveSig]
         bool SetKeywords([MarshalAs(UnmanagedType.BStr)] string szValue);
 
-        [DispId(0x17)]
+        [DispId(23)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [PreserveSig]
         [return: MarshalAs(UnmanagedType.BStr)]
@@ -339,25 +335,25 @@ namespace BIPDFLib
 
         [PreserveSig]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [DispId(0x18)]
+        [DispId(24)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string GetAuthor();
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [PreserveSig]
-        [DispId(0x19)]
+        [DispId(25)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string GetSubject();
 
         [return: MarshalAs(UnmanagedType.BStr)]
         [PreserveSig]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [DispId(0x1a)]
+        [DispId(26)]
         string GetKeywords();
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [PreserveSig]
-        [DispId(0x1b)]
+        [DispId(27)]
         long LoadImageFromPDF(int lPageNumber);
 
         [DispId(-552)]
