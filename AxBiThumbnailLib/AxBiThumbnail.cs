@@ -56,10 +56,8 @@ namespace AxBiThumbnailLib
         /// <param name="thumbnailHandler">    [input] Parameter thumbnailHandler.</param>
         public virtual System.Int32 GetLoadingMode(System.Int32 thumbnailHandler)
         {
-            // The cast on the returned value forces the result to Int32. Any value the control
-            // produces that cannot be unboxed as Int32 throws InvalidCastException here.
             if (ocx == null) throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetLoadingMode", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Int32 ret = (System.Int32)this.ocx.GetLoadingMode(thumbnailHandler);
+            System.Int32 ret = this.ocx.GetLoadingMode(thumbnailHandler);
             return ret;
         }
 
@@ -69,7 +67,7 @@ namespace AxBiThumbnailLib
         {
             // Same guard as the other wrappers. The result is handed back without any checking.
             if (ocx == null) throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetLegalSelectionTypes", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Int32 ret = (System.Int32)this.ocx.GetLegalSelectionTypes(thumbnailHandler);
+            System.Int32 ret = this.ocx.GetLegalSelectionTypes(thumbnailHandler);
             return ret;
         }
 
@@ -93,7 +91,7 @@ namespace AxBiThumbnailLib
             if (ocx == null) throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CreateModelessThumbnailDlg", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             // The Boolean result comes straight from the control, so false is reported to the
             // caller, not thrown.
-            System.Boolean ret = (System.Boolean)this.ocx.CreateModelessThumbnailDlg(thumbnailHandler, parentWnd);
+            System.Boolean ret = this.ocx.CreateModelessThumbnailDlg(thumbnailHandler, parentWnd);
             return ret;
         }
 
@@ -104,7 +102,7 @@ namespace AxBiThumbnailLib
         {
             // showWnd is forwarded as an Int32 with no interpretation on this side.
             if (ocx == null) throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShowModelessThumbnailDlg", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Boolean ret = (System.Boolean)this.ocx.ShowModelessThumbnailDlg(thumbnailHandler, showWnd);
+            System.Boolean ret = this.ocx.ShowModelessThumbnailDlg(thumbnailHandler, showWnd);
             return ret;
         }
 
@@ -125,7 +123,7 @@ namespace AxBiThumbnailLib
         {
             // The quality value is read back exactly as the control reports it.
             if (ocx == null) throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetThumbnailQuality", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Int32 ret = (System.Int32)this.ocx.GetThumbnailQuality(thumbBrowserHandler);
+            System.Int32 ret = this.ocx.GetThumbnailQuality(thumbBrowserHandler);
             return ret;
         }
 
@@ -148,7 +146,7 @@ namespace AxBiThumbnailLib
             // InitThumbnail returns the Int32 handle that the thumbnailHandler methods take. The
             // window handle is passed as Int64.
             if (ocx == null) throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("InitThumbnail", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Int32 ret = (System.Int32)this.ocx.InitThumbnail(parentWnd, menuStyle, controlStyle, windowStyle);
+            System.Int32 ret = this.ocx.InitThumbnail(parentWnd, menuStyle, controlStyle, windowStyle);
             return ret;
         }
 
@@ -169,7 +167,7 @@ namespace AxBiThumbnailLib
             // This is the only thumbnail-dialog method with an Int64 result; the value is returned
             // as the control produces it.
             if (ocx == null) throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DisplayThumbnailDlg", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Int64 ret = (System.Int64)this.ocx.DisplayThumbnailDlg(thumbnailHandler);
+            System.Int64 ret = this.ocx.DisplayThumbnailDlg(thumbnailHandler);
             return ret;
         }
 
@@ -179,7 +177,7 @@ namespace AxBiThumbnailLib
         {
             // The error code reported here belongs to the given handle, not to the wrapper.
             if (ocx == null) throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetLastThumbnailError", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Int32 ret = (System.Int32)this.ocx.GetLastThumbnailError(thumbnailHandler);
+            System.Int32 ret = this.ocx.GetLastThumbnailError(thumbnailHandler);
             return ret;
         }
 
@@ -187,10 +185,9 @@ namespace AxBiThumbnailLib
         /// <param name="thumbnailHandler">    [input] Parameter thumbnailHandler.</param>
         public virtual System.String GetThumbnailErrorString(System.Int32 thumbnailHandler)
         {
-            // A null string from the control is returned as null, because the cast of null to
-            // String succeeds.
+            // A null string from the control is returned as null.
             if (ocx == null) throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetThumbnailErrorString", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.String ret = (System.String)this.ocx.GetThumbnailErrorString(thumbnailHandler);
+            System.String ret = this.ocx.GetThumbnailErrorString(thumbnailHandler);
             return ret;
         }
 
@@ -200,7 +197,7 @@ namespace AxBiThumbnailLib
         {
             // The count pairs with GetSelectedItem, whose index should stay below it.
             if (ocx == null) throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetNumOfSelectedItems", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Int32 ret = (System.Int32)this.ocx.GetNumOfSelectedItems(thumbnailHandler);
+            System.Int32 ret = this.ocx.GetNumOfSelectedItems(thumbnailHandler);
             return ret;
         }
 
@@ -211,7 +208,7 @@ namespace AxBiThumbnailLib
         {
             // index is passed through unchecked, so any range checking is left to the control.
             if (ocx == null) throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSelectedItem", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.String ret = (System.String)this.ocx.GetSelectedItem(thumbnailHandler, index);
+            System.String ret = this.ocx.GetSelectedItem(thumbnailHandler, index);
             return ret;
         }
 
@@ -222,7 +219,7 @@ namespace AxBiThumbnailLib
             // The misspelt name is the control's own method name, and it must stay as it is for
             // the call to bind.
             if (ocx == null) throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCurrentDierctory", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.String ret = (System.String)this.ocx.GetCurrentDierctory(thumbnailHandler);
+            System.String ret = this.ocx.GetCurrentDierctory(thumbnailHandler);
             return ret;
         }
 
@@ -231,7 +228,7 @@ namespace AxBiThumbnailLib
         public virtual System.Int32 GetSelectionMode(System.Int32 thumbnailHandler)
         {
             if (ocx == null) throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSelectionMode", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Int32 ret = (System.Int32)this.ocx.GetSelectionMode(thumbnailHandler);
+            System.Int32 ret = this.ocx.GetSelectionMode(thumbnailHandler);
             return ret;
         }
 
@@ -240,7 +237,7 @@ namespace AxBiThumbnailLib
         public virtual System.Int32 GetSelectionOptions(System.Int32 thumbnailHandler)
         {
             if (ocx == null) throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSelectionOptions", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Int32 ret = (System.Int32)this.ocx.GetSelectionOptions(thumbnailHandler);
+            System.Int32 ret = this.ocx.GetSelectionOptions(thumbnailHandler);
             return ret;
         }
 
@@ -249,7 +246,7 @@ namespace AxBiThumbnailLib
         public virtual System.Int32 GetSortBy(System.Int32 thumbnailHandler)
         {
             if (ocx == null) throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSortBy", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Int32 ret = (System.Int32)this.ocx.GetSortBy(thumbnailHandler);
+            System.Int32 ret = this.ocx.GetSortBy(thumbnailHandler);
             return ret;
         }
 
@@ -258,7 +255,7 @@ namespace AxBiThumbnailLib
         public virtual System.Int32 GetWindowPositionX(System.Int32 thumbnailHandler)
         {
             if (ocx == null) throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetWindowPositionX", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Int32 ret = (System.Int32)this.ocx.GetWindowPositionX(thumbnailHandler);
+            System.Int32 ret = this.ocx.GetWindowPositionX(thumbnailHandler);
             return ret;
         }
 
@@ -267,7 +264,7 @@ namespace AxBiThumbnailLib
         public virtual System.Int32 GetWindowPositionY(System.Int32 thumbnailHandler)
         {
             if (ocx == null) throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetWindowPositionY", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Int32 ret = (System.Int32)this.ocx.GetWindowPositionY(thumbnailHandler);
+            System.Int32 ret = this.ocx.GetWindowPositionY(thumbnailHandler);
             return ret;
         }
 
@@ -276,7 +273,7 @@ namespace AxBiThumbnailLib
         public virtual System.Int32 GetWindowWidth(System.Int32 thumbnailHandler)
         {
             if (ocx == null) throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetWindowWidth", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Int32 ret = (System.Int32)this.ocx.GetWindowWidth(thumbnailHandler);
+            System.Int32 ret = this.ocx.GetWindowWidth(thumbnailHandler);
             return ret;
         }
 
@@ -285,7 +282,7 @@ namespace AxBiThumbnailLib
         public virtual System.Int32 GetWindowHeight(System.Int32 thumbnailHandler)
         {
             if (ocx == null) throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetWindowHeight", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Int32 ret = (System.Int32)this.ocx.GetWindowHeight(thumbnailHandler);
+            System.Int32 ret = this.ocx.GetWindowHeight(thumbnailHandler);
             return ret;
         }
 
@@ -460,7 +457,7 @@ namespace AxBiThumbnailLib
             // InitThumbnailBrowser returns the Int32 handle that all the thumbBrowserHandler
             // methods take.
             if (ocx == null) throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("InitThumbnailBrowser", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Int32 ret = (System.Int32)this.ocx.InitThumbnailBrowser(parentWnd);
+            System.Int32 ret = this.ocx.InitThumbnailBrowser(parentWnd);
             return ret;
         }
 
@@ -515,7 +512,7 @@ namespace AxBiThumbnailLib
             if (ocx == null) throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetEventBitmapHandler", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             // The bitmap handle returned here can be released with DestroyBitmapHandler; this
             // wrapper never frees it by itself.
-            System.Int64 ret = (System.Int64)this.ocx.GetEventBitmapHandler(thumbBrowserHandler);
+            System.Int64 ret = this.ocx.GetEventBitmapHandler(thumbBrowserHandler);
             return ret;
         }
 
@@ -548,7 +545,7 @@ namespace AxBiThumbnailLib
             if (ocx == null) throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetEventFileName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             // Like the other GetEvent readers, this reports on the event most recently raised for
             // the handle, so it is meant to be read inside an event handler.
-            System.String ret = (System.String)this.ocx.GetEventFileName(thumbBrowserHandler);
+            System.String ret = this.ocx.GetEventFileName(thumbBrowserHandler);
             return ret;
         }
 
@@ -557,7 +554,7 @@ namespace AxBiThumbnailLib
         public virtual System.Int32 GetEventType(System.Int32 thumbBrowserHandler)
         {
             if (ocx == null) throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetEventType", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Int32 ret = (System.Int32)this.ocx.GetEventType(thumbBrowserHandler);
+            System.Int32 ret = this.ocx.GetEventType(thumbBrowserHandler);
             return ret;
         }
 
@@ -566,7 +563,7 @@ namespace AxBiThumbnailLib
         public virtual System.Int32 GetEventNumOfPages(System.Int32 thumbBrowserHandler)
         {
             if (ocx == null) throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetEventNumOfPages", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Int32 ret = (System.Int32)this.ocx.GetEventNumOfPages(thumbBrowserHandler);
+            System.Int32 ret = this.ocx.GetEventNumOfPages(thumbBrowserHandler);
             return ret;
         }
 
@@ -575,7 +572,7 @@ namespace AxBiThumbnailLib
         public virtual System.Int32 GetEventPageIndex(System.Int32 thumbBrowserHandler)
         {
             if (ocx == null) throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetEventPageIndex", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Int32 ret = (System.Int32)this.ocx.GetEventPageIndex(thumbBrowserHandler);
+            System.Int32 ret = this.ocx.GetEventPageIndex(thumbBrowserHandler);
             return ret;
         }
 
@@ -586,7 +583,7 @@ namespace AxBiThumbnailLib
             // The Boolean comes straight from the control and is not combined with
             // GetEventErrorCode.
             if (ocx == null) throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetEventImageIsLegal", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Boolean ret = (System.Boolean)this.ocx.GetEventImageIsLegal(thumbBrowserHandler);
+            System.Boolean ret = this.ocx.GetEventImageIsLegal(thumbBrowserHandler);
             return ret;
         }
 
@@ -595,7 +592,7 @@ namespace AxBiThumbnailLib
         public virtual System.String GetEventImageFormat(System.Int32 thumbBrowserHandler)
         {
             if (ocx == null) throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetEventImageFormat", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.String ret = (System.String)this.ocx.GetEventImageFormat(thumbBrowserHandler);
+            System.String ret = this.ocx.GetEventImageFormat(thumbBrowserHandler);
             return ret;
         }
 
@@ -604,7 +601,7 @@ namespace AxBiThumbnailLib
         public virtual System.Int32 GetEventImageDepth(System.Int32 thumbBrowserHandler)
         {
             if (ocx == null) throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetEventImageDepth", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Int32 ret = (System.Int32)this.ocx.GetEventImageDepth(thumbBrowserHandler);
+            System.Int32 ret = this.ocx.GetEventImageDepth(thumbBrowserHandler);
             return ret;
         }
 
@@ -613,7 +610,7 @@ namespace AxBiThumbnailLib
         public virtual System.Int32 GetEventImageWidth(System.Int32 thumbBrowserHandler)
         {
             if (ocx == null) throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetEventImageWidth", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Int32 ret = (System.Int32)this.ocx.GetEventImageWidth(thumbBrowserHandler);
+            System.Int32 ret = this.ocx.GetEventImageWidth(thumbBrowserHandler);
             return ret;
         }
 
@@ -622,7 +619,7 @@ namespace AxBiThumbnailLib
         public virtual System.Int32 GetEventImageHeight(System.Int32 thumbBrowserHandler)
         {
             if (ocx == null) throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetEventImageHeight", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Int32 ret = (System.Int32)this.ocx.GetEventImageHeight(thumbBrowserHandler);
+            System.Int32 ret = this.ocx.GetEventImageHeight(thumbBrowserHandler);
             return ret;
         }
 
@@ -631,7 +628,7 @@ namespace AxBiThumbnailLib
         public virtual System.Int32 GetEventImageResX(System.Int32 thumbBrowserHandler)
         {
             if (ocx == null) throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetEventImageResX", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Int32 ret = (System.Int32)this.ocx.GetEventImageResX(thumbBrowserHandler);
+            System.Int32 ret = this.ocx.GetEventImageResX(thumbBrowserHandler);
             return ret;
         }
 
@@ -640,7 +637,7 @@ namespace AxBiThumbnailLib
         public virtual System.Int32 GetEventImageResY(System.Int32 thumbBrowserHandler)
         {
             if (ocx == null) throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetEventImageResY", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Int32 ret = (System.Int32)this.ocx.GetEventImageResY(thumbBrowserHandler);
+            System.Int32 ret = this.ocx.GetEventImageResY(thumbBrowserHandler);
             return ret;
         }
 
@@ -673,7 +670,7 @@ namespace AxBiThumbnailLib
         public virtual System.Int32 GetBrowserImageHeight(System.Int32 thumbBrowserHandler)
         {
             if (ocx == null) throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetBrowserImageHeight", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Int32 ret = (System.Int32)this.ocx.GetBrowserImageHeight(thumbBrowserHandler);
+            System.Int32 ret = this.ocx.GetBrowserImageHeight(thumbBrowserHandler);
             return ret;
         }
 
@@ -682,7 +679,7 @@ namespace AxBiThumbnailLib
         public virtual System.Int32 GetBrowserImageWidth(System.Int32 thumbBrowserHandler)
         {
             if (ocx == null) throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetBrowserImageWidth", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Int32 ret = (System.Int32)this.ocx.GetBrowserImageWidth(thumbBrowserHandler);
+            System.Int32 ret = this.ocx.GetBrowserImageWidth(thumbBrowserHandler);
             return ret;
         }
 
@@ -691,7 +688,7 @@ namespace AxBiThumbnailLib
         public virtual System.Boolean GetBrowserRecursiveBrowsing(System.Int32 thumbBrowserHandler)
         {
             if (ocx == null) throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetBrowserRecursiveBrowsing", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Boolean ret = (System.Boolean)this.ocx.GetBrowserRecursiveBrowsing(thumbBrowserHandler);
+            System.Boolean ret = this.ocx.GetBrowserRecursiveBrowsing(thumbBrowserHandler);
             return ret;
         }
 
@@ -700,7 +697,7 @@ namespace AxBiThumbnailLib
         public virtual System.Boolean GetBrowserAspectFixation(System.Int32 thumbBrowserHandler)
         {
             if (ocx == null) throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetBrowserAspectFixation", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Boolean ret = (System.Boolean)this.ocx.GetBrowserAspectFixation(thumbBrowserHandler);
+            System.Boolean ret = this.ocx.GetBrowserAspectFixation(thumbBrowserHandler);
             return ret;
         }
 
@@ -709,7 +706,7 @@ namespace AxBiThumbnailLib
         public virtual System.Int32 GetBrowserBorderSize(System.Int32 thumbBrowserHandler)
         {
             if (ocx == null) throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetBrowserBorderSize", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Int32 ret = (System.Int32)this.ocx.GetBrowserBorderSize(thumbBrowserHandler);
+            System.Int32 ret = this.ocx.GetBrowserBorderSize(thumbBrowserHandler);
             return ret;
         }
 
@@ -718,7 +715,7 @@ namespace AxBiThumbnailLib
         public virtual System.Int32 GetBrowserBorderLineWidth(System.Int32 thumbBrowserHandler)
         {
             if (ocx == null) throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetBrowserBorderLineWidth", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Int32 ret = (System.Int32)this.ocx.GetBrowserBorderLineWidth(thumbBrowserHandler);
+            System.Int32 ret = this.ocx.GetBrowserBorderLineWidth(thumbBrowserHandler);
             return ret;
         }
 
@@ -729,7 +726,7 @@ namespace AxBiThumbnailLib
             // Each colour channel is read back through its own call; SetBrowserBorderLine sets all
             // three at once together with the width.
             if (ocx == null) throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetBrowserBorderLineColorRed", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Int32 ret = (System.Int32)this.ocx.GetBrowserBorderLineColorRed(thumbBrowserHandler);
+            System.Int32 ret = this.ocx.GetBrowserBorderLineColorRed(thumbBrowserHandler);
             return ret;
         }
 
@@ -738,7 +735,7 @@ namespace AxBiThumbnailLib
         public virtual System.Int32 GetBrowserBorderLineColorGreen(System.Int32 thumbBrowserHandler)
         {
             if (ocx == null) throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetBrowserBorderLineColorGreen", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Int32 ret = (System.Int32)this.ocx.GetBrowserBorderLineColorGreen(thumbBrowserHandler);
+            System.Int32 ret = this.ocx.GetBrowserBorderLineColorGreen(thumbBrowserHandler);
             return ret;
         }
 
@@ -747,7 +744,7 @@ namespace AxBiThumbnailLib
         public virtual System.Int32 GetBrowserBorderLineColorBlue(System.Int32 thumbBrowserHandler)
         {
             if (ocx == null) throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetBrowserBorderLineColorBlue", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Int32 ret = (System.Int32)this.ocx.GetBrowserBorderLineColorBlue(thumbBrowserHandler);
+            System.Int32 ret = this.ocx.GetBrowserBorderLineColorBlue(thumbBrowserHandler);
             return ret;
         }
 
@@ -758,7 +755,7 @@ namespace AxBiThumbnailLib
             // The background channels are read separately; SetBrowserBgColor sets all three
             // together.
             if (ocx == null) throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetBrowserBgColorRed", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Int32 ret = (System.Int32)this.ocx.GetBrowserBgColorRed(thumbBrowserHandler);
+            System.Int32 ret = this.ocx.GetBrowserBgColorRed(thumbBrowserHandler);
             return ret;
         }
 
@@ -767,7 +764,7 @@ namespace AxBiThumbnailLib
         public virtual System.Int32 GetBrowserBgColorGreen(System.Int32 thumbBrowserHandler)
         {
             if (ocx == null) throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetBrowserBgColorGreen", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Int32 ret = (System.Int32)this.ocx.GetBrowserBgColorGreen(thumbBrowserHandler);
+            System.Int32 ret = this.ocx.GetBrowserBgColorGreen(thumbBrowserHandler);
             return ret;
         }
 
@@ -776,7 +773,7 @@ namespace AxBiThumbnailLib
         public virtual System.Int32 GetBrowserBgColorBlue(System.Int32 thumbBrowserHandler)
         {
             if (ocx == null) throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetBrowserBgColorBlue", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Int32 ret = (System.Int32)this.ocx.GetBrowserBgColorBlue(thumbBrowserHandler);
+            System.Int32 ret = this.ocx.GetBrowserBgColorBlue(thumbBrowserHandler);
             return ret;
         }
 
@@ -785,7 +782,7 @@ namespace AxBiThumbnailLib
         public virtual System.Boolean GetBrowserMultipageExpanding(System.Int32 thumbBrowserHandler)
         {
             if (ocx == null) throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetBrowserMultipageExpanding", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Boolean ret = (System.Boolean)this.ocx.GetBrowserMultipageExpanding(thumbBrowserHandler);
+            System.Boolean ret = this.ocx.GetBrowserMultipageExpanding(thumbBrowserHandler);
             return ret;
         }
 
@@ -794,7 +791,7 @@ namespace AxBiThumbnailLib
         public virtual System.Int32 GetBrowserSelectionOptions(System.Int32 thumbBrowserHandler)
         {
             if (ocx == null) throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetBrowserSelectionOptions", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Int32 ret = (System.Int32)this.ocx.GetBrowserSelectionOptions(thumbBrowserHandler);
+            System.Int32 ret = this.ocx.GetBrowserSelectionOptions(thumbBrowserHandler);
             return ret;
         }
 
@@ -803,7 +800,7 @@ namespace AxBiThumbnailLib
         public virtual System.Boolean GetBrowserEnableMagnification(System.Int32 thumbBrowserHandler)
         {
             if (ocx == null) throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetBrowserEnableMagnification", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Boolean ret = (System.Boolean)this.ocx.GetBrowserEnableMagnification(thumbBrowserHandler);
+            System.Boolean ret = this.ocx.GetBrowserEnableMagnification(thumbBrowserHandler);
             return ret;
         }
 
@@ -812,7 +809,7 @@ namespace AxBiThumbnailLib
         public virtual System.Int32 GetBrowserMaxSize(System.Int32 thumbBrowserHandler)
         {
             if (ocx == null) throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetBrowserMaxSize", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Int32 ret = (System.Int32)this.ocx.GetBrowserMaxSize(thumbBrowserHandler);
+            System.Int32 ret = this.ocx.GetBrowserMaxSize(thumbBrowserHandler);
             return ret;
         }
 
@@ -821,7 +818,7 @@ namespace AxBiThumbnailLib
         public virtual System.Int32 GetBrowserScalingMethod(System.Int32 thumbBrowserHandler)
         {
             if (ocx == null) throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetBrowserScalingMethod", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Int32 ret = (System.Int32)this.ocx.GetBrowserScalingMethod(thumbBrowserHandler);
+            System.Int32 ret = this.ocx.GetBrowserScalingMethod(thumbBrowserHandler);
             return ret;
         }
 
@@ -929,7 +926,7 @@ namespace AxBiThumbnailLib
             if (ocx == null) throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetBrowserParentWnd", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             // The parent window handle is returned as Int64, matching the width
             // SetBrowserParentWnd accepts.
-            System.Int64 ret = (System.Int64)this.ocx.GetBrowserParentWnd(thumbBrowserHandler);
+            System.Int64 ret = this.ocx.GetBrowserParentWnd(thumbBrowserHandler);
             return ret;
         }
 
@@ -958,7 +955,7 @@ namespace AxBiThumbnailLib
         {
             if (ocx == null) throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetEventErrorCode", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             // The error code belongs to the current event of the given browser handle.
-            System.Int32 ret = (System.Int32)this.ocx.GetEventErrorCode(thumbBrowserHandler);
+            System.Int32 ret = this.ocx.GetEventErrorCode(thumbBrowserHandler);
             return ret;
         }
 
