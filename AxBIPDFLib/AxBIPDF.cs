@@ -40,10 +40,10 @@ namespace AxBIPDFLib
 		/// <summary>
 		///It is a custom method. It saves a Device Independent Bitmap as a color page of the PDF file.
 		/// </summary>
-		public virtual bool SaveDIBAsColorPDFPage(long hDIB, string dllName, int compession, short nLossRatio)
+		public virtual bool SaveDIBAsColorPDFPage(long hDIB, string dllName, int compression, short nLossRatio)
 		{
 			if (ocx == null) throw new AxHost.InvalidActiveXStateException("SaveDIBAsColorPDFPage", AxHost.ActiveXInvokeKind.MethodInvoke);
-			return ocx.SaveDIBAsColorPDFPage(hDIB, dllName, compession, nLossRatio);
+			return ocx.SaveDIBAsColorPDFPage(hDIB, dllName, compression, nLossRatio);
 		}
 
 		/// <summary>
