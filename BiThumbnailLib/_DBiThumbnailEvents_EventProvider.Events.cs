@@ -23,10 +23,10 @@ namespace BiThumbnailLib
 		}
 		~_DBiThumbnailEvents_EventProvider()
 		{
-			bool flag = false;
+			bool lockTaken = false;
 			try
 			{
-				Monitor.Enter(this, ref flag);
+				Monitor.Enter(this, ref lockTaken);
 				if (this.m_ConnectionPoint != null)
 				{
 					foreach (_DBiThumbnailEvents_SinkHelper sinkHelper in this.m_aEventSinkHelpers)
@@ -41,7 +41,7 @@ namespace BiThumbnailLib
 			}
 			finally
 			{
-				if (flag)
+				if (lockTaken)
 				{
 					Monitor.Exit(this);
 				}

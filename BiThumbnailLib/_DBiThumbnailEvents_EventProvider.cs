@@ -49,12 +49,12 @@ namespace BiThumbnailLib
 		}
 		public void add_ThumbnailLoadingEvent(_DBiThumbnailEvents_ThumbnailLoadingEventEventHandler handler)
 		{
-			bool flag = false;
+			bool lockTaken = false;
 			try
 			{
-				// flag records whether the lock was taken, so finally exits only a lock that is
+				// lockTaken records whether the lock was taken, so finally exits only a lock that is
 				// actually held.
-				Monitor.Enter(this, ref flag);
+				Monitor.Enter(this, ref lockTaken);
 				if (this.m_ConnectionPoint == null)
 				{
 					this.Init();
@@ -70,7 +70,7 @@ namespace BiThumbnailLib
 			}
 			finally
 			{
-				if (flag)
+				if (lockTaken)
 				{
 					Monitor.Exit(this);
 				}
@@ -78,10 +78,10 @@ namespace BiThumbnailLib
 		}
 		public void remove_ThumbnailLoadingEvent(_DBiThumbnailEvents_ThumbnailLoadingEventEventHandler handler)
 		{
-			bool flag = false;
+			bool lockTaken = false;
 			try
 			{
-				Monitor.Enter(this, ref flag);
+				Monitor.Enter(this, ref lockTaken);
 				// The list is null before the first add and after the last remove, and removing
 				// then does nothing.
 				if (this.m_aEventSinkHelpers != null)
@@ -113,7 +113,7 @@ namespace BiThumbnailLib
 			}
 			finally
 			{
-				if (flag)
+				if (lockTaken)
 				{
 					Monitor.Exit(this);
 				}
@@ -121,10 +121,10 @@ namespace BiThumbnailLib
 		}
 		public void add_ThumbnailFinishBrowsingEvent(_DBiThumbnailEvents_ThumbnailFinishBrowsingEventEventHandler handler)
 		{
-			bool flag = false;
+			bool lockTaken = false;
 			try
 			{
-				Monitor.Enter(this, ref flag);
+				Monitor.Enter(this, ref lockTaken);
 				if (this.m_ConnectionPoint == null)
 				{
 					this.Init();
@@ -138,7 +138,7 @@ namespace BiThumbnailLib
 			}
 			finally
 			{
-				if (flag)
+				if (lockTaken)
 				{
 					Monitor.Exit(this);
 				}
@@ -146,10 +146,10 @@ namespace BiThumbnailLib
 		}
 		public void remove_ThumbnailFinishBrowsingEvent(_DBiThumbnailEvents_ThumbnailFinishBrowsingEventEventHandler handler)
 		{
-			bool flag = false;
+			bool lockTaken = false;
 			try
 			{
-				Monitor.Enter(this, ref flag);
+				Monitor.Enter(this, ref lockTaken);
 				if (this.m_aEventSinkHelpers != null)
 				{
 					int count = this.m_aEventSinkHelpers.Count;
@@ -175,7 +175,7 @@ namespace BiThumbnailLib
 			}
 			finally
 			{
-				if (flag)
+				if (lockTaken)
 				{
 					Monitor.Exit(this);
 				}
@@ -183,10 +183,10 @@ namespace BiThumbnailLib
 		}
 		public void add_ThumbnailOpenImagesEvent(_DBiThumbnailEvents_ThumbnailOpenImagesEventEventHandler handler)
 		{
-			bool flag = false;
+			bool lockTaken = false;
 			try
 			{
-				Monitor.Enter(this, ref flag);
+				Monitor.Enter(this, ref lockTaken);
 				if (this.m_ConnectionPoint == null)
 				{
 					this.Init();
@@ -200,7 +200,7 @@ namespace BiThumbnailLib
 			}
 			finally
 			{
-				if (flag)
+				if (lockTaken)
 				{
 					Monitor.Exit(this);
 				}
@@ -208,10 +208,10 @@ namespace BiThumbnailLib
 		}
 		public void remove_ThumbnailOpenImagesEvent(_DBiThumbnailEvents_ThumbnailOpenImagesEventEventHandler handler)
 		{
-			bool flag = false;
+			bool lockTaken = false;
 			try
 			{
-				Monitor.Enter(this, ref flag);
+				Monitor.Enter(this, ref lockTaken);
 				if (this.m_aEventSinkHelpers != null)
 				{
 					int count = this.m_aEventSinkHelpers.Count;
@@ -237,7 +237,7 @@ namespace BiThumbnailLib
 			}
 			finally
 			{
-				if (flag)
+				if (lockTaken)
 				{
 					Monitor.Exit(this);
 				}
