@@ -104,7 +104,6 @@ namespace BiThumbnailLib
 								Marshal.ReleaseComObject(this.m_ConnectionPoint);
 								this.m_ConnectionPoint = null;
 								this.m_aEventSinkHelpers = null;
-								break;
 							}
 							break;
 						}
@@ -166,7 +165,6 @@ namespace BiThumbnailLib
 								Marshal.ReleaseComObject(this.m_ConnectionPoint);
 								this.m_ConnectionPoint = null;
 								this.m_aEventSinkHelpers = null;
-								break;
 							}
 							break;
 						}
@@ -228,7 +226,6 @@ namespace BiThumbnailLib
 								Marshal.ReleaseComObject(this.m_ConnectionPoint);
 								this.m_ConnectionPoint = null;
 								this.m_aEventSinkHelpers = null;
-								break;
 							}
 							break;
 						}
