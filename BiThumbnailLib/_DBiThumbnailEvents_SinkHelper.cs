@@ -38,7 +38,6 @@ namespace BiThumbnailLib
                 // Invokes every handler in the chain with the same int, in the order they were
                 // added.
                 this.m_ThumbnailLoadingEventDelegate(thumbnailBrowserHandler);
-                return;
             }
         }
         
@@ -50,7 +49,6 @@ namespace BiThumbnailLib
             if ((this.m_ThumbnailFinishBrowsingEventDelegate != null))
             {
                 this.m_ThumbnailFinishBrowsingEventDelegate(thumbBrowserHandler);
-                return;
             }
         }
         
@@ -62,7 +60,6 @@ namespace BiThumbnailLib
             if ((this.m_ThumbnailOpenImagesEventDelegate != null))
             {
                 this.m_ThumbnailOpenImagesEventDelegate(thumnailHandler);
-                return;
             }
         }
         
