@@ -1,8 +1,5 @@
 namespace AxBiThumbnailLib
 {
-    using System.Resources;
-    using System.Windows.Forms;
-    
     /// <summary>
     /// Carries only the numeric handle of the viewer that raised the event; the constructor accepts
     /// any int, including zero or negative.
