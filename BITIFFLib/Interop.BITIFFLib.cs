@@ -6,7 +6,7 @@ namespace BITIFFLib
     /// <summary>
     /// Dispatch-only interface of the TIFF control.
     /// </summary>
-    [ComImport, TypeLibType(0x1010), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("693768A5-9035-4D0D-B652-180615F8C2D6")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("693768A5-9035-4D0D-B652-180615F8C2D6")]
     public interface _DBITiff
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -248,7 +248,7 @@ namespace BITIFFLib
         int GetMODCAImageInfoMem(long globalMemory, int size, int imageIndex, ref int compression, ref int recording, ref int bitDepth, ref int width, ref int height, ref int dPIX, ref int dPIY);
     }
 
-    [ComImport, TypeLibType(0x1000), Guid("4BDFF313-2638-4687-8968-78F4D522B176"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("4BDFF313-2638-4687-8968-78F4D522B176"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _DBITiffEvents
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
